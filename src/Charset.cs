@@ -612,12 +612,10 @@ public class Charset : CkObject, IDisposable
 		[Obsolete("Deprecated and undocumented.",false)]
 		public bool VerifyData(string charset, byte[] inData)
 			{
-			// Wraps the managed bytes for the native call. The wrapper is not disposed here, so
-			// its native storage is released only when that object is cleaned up.
-			CkByteData tmp_inData = new CkByteData(inData);
-			// Handle is passed while tmp_inData is still in scope, which keeps it reachable for
-			// the duration of the call.
-			int retval = CkCharsetU_VerifyDataW(m_pObj, charset, tmp_inData.Handle);
+			// Copies the managed bytes into a native buffer that is freed right after the call.
+			IntPtr tmp_inData = ckByteData(inData);
+			int retval = CkCharsetU_VerifyDataW(m_pObj, charset, tmp_inData);
+			disposeCkByteData(tmp_inData);
 			return (retval != 0);
 			}
 
@@ -646,10 +644,10 @@ public class Charset : CkObject, IDisposable
 		[Obsolete("Deprecated and undocumented.",false)]
 		public bool WriteFile(string path, byte[] byteData)
 			{
-			// Same wrapping pattern as VerifyData. The native call writes the bytes from this
-			// wrapper's handle.
-			CkByteData tmp_byteData = new CkByteData(byteData);
-			int retval = CkCharsetU_WriteFileW(m_pObj, path, tmp_byteData.Handle);
+			// Same pattern as VerifyData: the native call writes the bytes from a temporary buffer.
+			IntPtr tmp_byteData = ckByteData(byteData);
+			int retval = CkCharsetU_WriteFileW(m_pObj, path, tmp_byteData);
+			disposeCkByteData(tmp_byteData);
 			return (retval != 0);
 			}
 

@@ -38,19 +38,31 @@ public class CkObject : IDisposable
     /// <summary>
     /// Each handle returned here must be released exactly once with disposeCkByteData.
     /// </summary>
-    public IntPtr newCkByteData()
+    public static IntPtr newCkByteData()
         {
         return CkByteData_CreateA();
         }
 
-    public void disposeCkByteData(IntPtr hByteData)
+    public static void disposeCkByteData(IntPtr hByteData)
         {
         CkByteData_DisposeA(hByteData);
         }
     /// <summary>
+    /// Copies bytes into a new native buffer for one call; the caller frees it with disposeCkByteData.
+    /// </summary>
+    public static IntPtr ckByteData(byte[] bytes)
+        {
+        IntPtr hByteData = CkByteData_CreateA();
+        GCHandle pinned = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+        CkByteData_borrowData(hByteData, pinned.AddrOfPinnedObject(), (UInt32)bytes.Length);
+        pinned.Free();
+        return hByteData;
+        }
+
+    /// <summary>
     /// A null handle and an empty buffer both give a zero-length array, never null.
     /// </summary>
-    public byte[] ckToBytes(IntPtr hByteData)
+    public static byte[] ckToBytes(IntPtr hByteData)
         {
         if (hByteData == IntPtr.Zero) return new byte[0];
 
@@ -84,7 +96,7 @@ public class CkObject : IDisposable
         return bytes;
         }
 
-    public string ckFromUni(IntPtr pUni)
+    public static string ckFromUni(IntPtr pUni)
         {
         // A null pointer maps to null, while an empty native string maps to "".
         if (pUni == IntPtr.Zero) return null;

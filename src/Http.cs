@@ -2618,23 +2618,23 @@ public class Http : CkObject
         }
         public Boolean S3_UploadBytes(byte[] contentBytes, string contentType, string bucketPath, string objectName){
             // Copies the managed array into a native byte object for the call.
-            IntPtr innerBytes = NewCkBytes(contentBytes);
+            IntPtr innerBytes = ckByteData(contentBytes);
             Boolean retVal = CkHttpU_S3_UploadBytesW(m_pObj,innerBytes,contentType,bucketPath,objectName) != 0;
             // Synchronous call: once the native upload has returned, the native copy is freed.
-            DeleteCkBytes(innerBytes);
+            disposeCkByteData(innerBytes);
             return retVal;
         }
         // Begins an asynchronous call to S3_UploadBytes.
         public Task S3_UploadBytesAsync(byte[] contentBytes, string contentType, string bucketPath, string objectName){
             // The native copy is made before the task exists and is passed to the async upload.
-            IntPtr innerBytes = NewCkBytes(contentBytes);
+            IntPtr innerBytes = ckByteData(contentBytes);
             IntPtr retPtr = CkHttpU_S3_UploadBytesAsyncW(m_pObj, innerBytes, contentType, bucketPath, objectName);
             
             // When no task was created, the native byte copy is freed here, since nothing else
             // will use it.
             if (retPtr == IntPtr.Zero)
                 {
-                DeleteCkBytes(innerBytes);
+                disposeCkByteData(innerBytes);
                 return null;
                 }
 
