@@ -8,6 +8,7 @@ public class UrlTests
 	{
 		Url url = new Url();
 		Assert.False(url.ParseUrl("https://a.example/x"));
-		Assert.Contains("CkUrlU_ParseUrlW(\"https://a.example/x\")", url.LastErrorText);
+		Native.Received(url, "CkUrlU_ParseUrlW('https://a.example/x')");
+		Assert.Equal("", url.Host);
 	}
 }
