@@ -126,7 +126,7 @@ Ret sk_call(const char *name, int argc, const Arg *argv, char ret) {
         const Arg *v = &argv[1];
         if (v->k == 's') { free(p->s); p->s = v->p ? copy16(v->p) : NULL; }
         else if (v->k == 'd') p->d = v->d;
-        else p->n = v->k == 'p' || v->k == 'f' ? (int64_t)(intptr_t)v->p : v->n;
+        else p->n = v->k == 'p' ? (int64_t)(intptr_t)v->p : v->n;
     } else if (argc == 1 && islower((unsigned char)x[0])) {
         if (!strncmp(x, "lastError", 9)) r.p = (void *)(o->record ? o->record : EMPTY);
         else if (n == 7 && !strncmp(x, "version", 7)) r.p = (void *)VERSION;
