@@ -2,7 +2,8 @@
 # Stand-in for the native library, which can't be had here: writes, to standard output, one C
 # export for each DllImport declaration in the given folder's *.cs files, each handing its
 # arguments to standin.c. The entry point is EntryPoint where the attribute gives one, else the
-# method's name; in Crypt2.cs the #else branch of each #if CHILKAT_MONO is taken.
+# method's name; in Crypt2.cs the #else branch of each #if CHILKAT_MONO is taken. An import that a
+# property's get accessor calls with only the handle is marked as a getter.
 import glob, os, re, sys
 
 KINDS = {'IntPtr': 'p', 'System.IntPtr': 'p', 'nint': 'p', 'HCkSocketW': 'p', 'string': 's',
@@ -15,12 +16,14 @@ FIELDS = {'i': '%s', 'u': '%s', 'l': '%s', 'd': '0, %s', 's': '0, 0, %s', 'p': '
 RETURNS = {'p': 'r.p', 'i': '(int)r.n', 'u': '(unsigned int)r.n', 'l': 'r.n', 'd': 'r.d'}
 EXTERN = re.compile(r'\bextern\s+(?:static\s+)?([\w.]+)\s+(\w+)\s*\(((?:[^()]|\([^()]*\))*)\)\s*;')
 DLLIMPORT = re.compile(r'DllImport\s*\(([^\]]*)\)\s*\]')
+GETTER = re.compile(r'(\w+)\s*\(\s*(?:this\.)?m_pObj\s*\)')
 
 print('#include "standin.h"')
 done = set()
 for path in sorted(glob.glob(os.path.join(sys.argv[1], '*.cs'))):
     text = open(path, encoding='utf-8-sig').read()
     text = re.sub(r'#if CHILKAT_MONO.*?#else(.*?)#endif', r'\1', text, flags=re.S)
+    getters = set(GETTER.findall(' '.join(re.findall(r'\bget\s*\{([^}]*)\}', text))))
     start = 0
     for m in EXTERN.finditer(text):
         attrs = DLLIMPORT.findall(text, start, m.start())
@@ -35,7 +38,8 @@ for path in sorted(glob.glob(os.path.join(sys.argv[1], '*.cs'))):
         kinds = [KINDS.get(p, 'f') for p in params]
         decl = ', '.join('%s a%d' % (CTYPES[k], i) for i, k in enumerate(kinds)) or 'void'
         args = ', '.join("{'%s', %s}" % (k, FIELDS[k] % ('a%d' % i)) for i, k in enumerate(kinds))
-        call = 'sk_call("%s", %d, %s, \'%s\')' % (name, len(kinds), 'v' if kinds else '0', ret)
+        get = int(m.group(2) in getters and len(kinds) == 1)
+        call = 'sk_call("%s", %d, %s, \'%s\', %d)' % (name, len(kinds), 'v' if kinds else '0', ret, get)
         body = ('Arg v[] = {%s}; ' % args if kinds else '') + \
                ('%s; }' % call if ret == 'v' else 'Ret r = %s; return %s; }' % (call, RETURNS[ret]))
         print('%s %s(%s) { %s' % (CTYPES[ret], name, decl, body))

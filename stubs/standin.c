@@ -100,7 +100,7 @@ static Ret bytes(const char *name, const Arg *argv) {
     return r;
 }
 
-Ret sk_call(const char *name, int argc, const Arg *argv, char ret) {
+Ret sk_call(const char *name, int argc, const Arg *argv, char ret, int get) {
     Ret r = {0};
     if (!strncmp(name, "CkByteData_", 11)) return bytes(name, argv);
     const char *x = strchr(name, '_') + 1;
@@ -127,12 +127,12 @@ Ret sk_call(const char *name, int argc, const Arg *argv, char ret) {
         if (v->k == 's') { free(p->s); p->s = v->p ? copy16(v->p) : NULL; }
         else if (v->k == 'd') p->d = v->d;
         else p->n = v->k == 'p' ? (int64_t)(intptr_t)v->p : v->n;
-    } else if (argc == 1 && islower((unsigned char)x[0])) {
+    } else if (get) {
         if (!strncmp(x, "lastError", 9)) r.p = (void *)(o->record ? o->record : EMPTY);
         else if (n == 7 && !strncmp(x, "version", 7)) r.p = (void *)VERSION;
         else {
-            int get = !strncmp(x, "get", 3) && isupper((unsigned char)x[3]);
-            Prop *p = prop(o, x + 3 * get, n - 3 * get, 0);
+            int skip = !strncmp(x, "get", 3) && isupper((unsigned char)x[3]) ? 3 : 0;
+            Prop *p = prop(o, x + skip, n - skip, 0);
             if (ret == 'p') r.p = (void *)(p && p->s ? p->s : EMPTY);
             else if (ret == 'd') r.d = p ? p->d : 0;
             else r.n = p ? p->n : 0;

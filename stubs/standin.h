@@ -7,5 +7,6 @@
 typedef struct { char k; int64_t n; double d; const void *p; } Arg;
 typedef union { int64_t n; double d; void *p; } Ret;
 
-/* Every export hands its name, arguments and return kind (as Arg.k, or 'v' for void) to this. */
-Ret sk_call(const char *name, int argc, const Arg *argv, char ret);
+/* Every export hands its name, arguments, return kind (as Arg.k, or 'v' for void) and whether a
+   property's get accessor calls it to this. */
+Ret sk_call(const char *name, int argc, const Arg *argv, char ret, int get);

@@ -66,8 +66,8 @@ public class CryptoTests
 		PrivateKey key = new PrivateKey();
 		Assert.False(key.LoadPem(Pem));
 		Native.Received(key, "CkPrivateKeyU_LoadPemW('" + Pem + "')");
-		// Its scrambled entry point takes only the handle, so the stand-in answers it as a getter.
-		Assert.Equal("", key.GetPkcs8Pem());
+		Assert.Null(key.GetPkcs8Pem());
+		Native.Received(key, "CkFzspwztHijN_blbNlvy8QsmB()");
 	}
 
 	[Fact]
@@ -179,7 +179,8 @@ public class CryptoTests
 		Jws jws = new Jws();
 		Assert.False(jws.SetPayload("payload", "utf-8", false));
 		Native.Received(jws, "CkJwsU_SetPayloadW('payload', 'utf-8', 0)");
-		Assert.Equal("", jws.CreateJws());
+		Assert.Null(jws.CreateJws());
+		Native.Received(jws, "CkJwsU_createJwsW()");
 	}
 
 	[Fact]

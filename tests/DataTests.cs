@@ -131,7 +131,8 @@ public class DataTests
 		SecureString s = new SecureString();
 		Assert.False(s.Append("secret"));
 		Native.Received(s, "CkSecureStringU_AppendW('secret')");
-		Assert.Equal("", s.Access());
+		Assert.Null(s.Access());
+		Native.Received(s, "CkSecureStringU_accessW()");
 	}
 
 	[Fact]
@@ -156,6 +157,7 @@ public class DataTests
 		Stream s = new Stream();
 		Assert.False(s.SetSourceString("hello", "utf-8"));
 		Native.Received(s, "CkStreamU_SetSourceStringW('hello', 'utf-8')");
-		Assert.Equal("", s.ReadString());
+		Assert.Null(s.ReadString());
+		Native.Received(s, "CkStreamU_readStringW()");
 	}
 }

@@ -27,7 +27,8 @@ public class MailTests
 		email.Subject = "Hello";
 		Assert.False(email.AddTo("Ann", "ann@a.example"));
 		Native.Received(email, "CkEmailU_AddToW('Ann', 'ann@a.example')");
-		Assert.Equal("", email.GetMime());
+		Assert.Null(email.GetMime());
+		Native.Received(email, "CkEmailU_getMimeW()");
 		Assert.Null(email.GetDsnFinalRecipients());
 		Native.Received(email, "CkEmailU_GetDsnFinalRecipientsW()");
 		Assert.Equal("Hello", email.Subject);

@@ -19,7 +19,8 @@ public class NetTests
 	public void AzureSasGeneratesAToken()
 	{
 		AuthAzureSAS sas = new AuthAzureSAS();
-		Assert.Equal("", sas.GenerateToken());
+		Assert.Null(sas.GenerateToken());
+		Native.Received(sas, "CkAuthAzureSASU_generateTokenW()");
 	}
 
 	[Fact]
@@ -82,7 +83,8 @@ public class NetTests
 	public void NtlmGeneratesType1()
 	{
 		Ntlm ntlm = new Ntlm();
-		Assert.Equal("", ntlm.GenType1());
+		Assert.Null(ntlm.GenType1());
+		Native.Received(ntlm, "CkNtlmU_genType1W()");
 	}
 
 	[Fact]
