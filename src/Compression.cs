@@ -78,8 +78,10 @@ out bool abort);
 	/// </summary>
 	public void setAbortCheckCb(AbortCheck callbackObj)
 	    {
+	  m_abortCheckCb = callbackObj;
 	  CkCompressionU_setFnAbortCheckW(m_pObj,callbackObj);
 	}
+	private AbortCheck m_abortCheckCb;
 
 	/// <summary>
 	/// pctDone is marshalled as a 32-bit int. The trailing out bool works like AbortCheck:
@@ -89,8 +91,10 @@ out bool abort);
 int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
 	public void setPercentDoneCb(PercentDone callbackObj)
 	    {
+	  m_percentDoneCb = callbackObj;
 	  CkCompressionU_setFnPercentDoneW(m_pObj,callbackObj);
 	}
+	private PercentDone m_percentDoneCb;
 
 	/// <summary>
 	/// Both strings arrive as UTF-16 (LPWStr) name/value pairs reported by the native side during
@@ -100,8 +104,10 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
  string name, [MarshalAs(UnmanagedType.LPWStr)] string value);
 	public void setProgressInfoCb(ProgressInfo callbackObj)
 	    {
+	  m_progressInfoCb = callbackObj;
 	  CkCompressionU_setFnProgressInfoW(m_pObj,callbackObj);
 	}
+	private ProgressInfo m_progressInfoCb;
 
 	/// <summary>
 	/// Receives the integer id of a background task when that task completes.
@@ -109,8 +115,10 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
 	public delegate void TaskIdCompleted(int taskId);
 	public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 	    {
+	  m_taskIdCompletedCb = callbackObj;
 	  CkCompressionU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 	}
+	private TaskIdCompleted m_taskIdCompletedCb;
 
 	/// <summary>
 	/// Receives text produced by the native side as a UTF-16 string.
@@ -119,8 +127,10 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
  string data);
 	public void setTextDataCb(TextData callbackObj)
 	    {
+	  m_textDataCb = callbackObj;
 	  CkCompressionU_setFnTextDataW(m_pObj,callbackObj);
 	}
+	private TextData m_textDataCb;
         // property Algorithm
 
         public string Algorithm {

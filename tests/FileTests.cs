@@ -61,6 +61,18 @@ public class FileTests
 		Assert.Null(c.CompressStringENC("aaaa"));
 		Native.Received(c, "CkCompressionU_compressStringENCW('aaaa')");
 		Assert.Equal("deflate", c.Algorithm);
+		// A callback that only the wrapper holds outlives a collection.
+		System.WeakReference held = HandOver(c);
+		System.GC.Collect();
+		Assert.True(held.IsAlive);
+	}
+
+	static System.WeakReference HandOver(Compression c)
+	{
+		bool stop = false;
+		Compression.AbortCheck check = (out bool abort) => abort = stop;
+		c.setAbortCheckCb(check);
+		return new System.WeakReference(check);
 	}
 
 	[Fact]
