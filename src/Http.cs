@@ -2638,9 +2638,11 @@ public class Http : CkObject
                 return null;
                 }
 
-            // On success the native byte copy is left in place while the task runs; it is not
-            // freed in this method.
-            return new Task(retPtr);
+            // On success the native byte copy is left in place while the task runs, and the task
+            // frees it when it is disposed.
+            Task task = new Task(retPtr);
+            task.m_argBytes = innerBytes;
+            return task;
         }
         public Boolean S3_UploadFile(string localFilePath, string contentType, string bucketPath, string objectName){
             Boolean retval = CkHttpU_S3_UploadFileW(m_pObj, localFilePath, contentType, bucketPath, objectName) != 0;

@@ -4,6 +4,8 @@ namespace Chilkat {
 	public class Task : CkObject	{
 		private bool m_needDisposal;
 		private System.IntPtr m_pObj;
+		// A native byte buffer that the task reads while it runs; freed with the task.
+		internal System.IntPtr m_argBytes;
 		[DllImport ("chilkatDnNative", EntryPoint="CkTaskU_Create2W")]
 		private static extern System.IntPtr CkTaskU_Create2W(int bCallbackOwned);
 		[DllImport ("chilkatDnNative", EntryPoint="CkTaskU_setupReturnedObjCb")]
@@ -133,6 +135,7 @@ namespace Chilkat {
 				System.IntPtr tmp = m_pObj;
 				m_pObj = System.IntPtr.Zero;
 				CkTaskU_DisposeW(tmp);
+				if (m_argBytes != System.IntPtr.Zero) { disposeCkByteData(m_argBytes); }
 			}
 		}
 
