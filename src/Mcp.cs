@@ -3,11 +3,16 @@ using System.Runtime.InteropServices;
 namespace Chilkat {
 /// <summary>
 /// Wrapper over one native MCP client handle. Every member forwards to the native library with
-/// m_pObj, and this class keeps no other state.
+/// m_pObj, and this class keeps no other state besides the callback delegates it holds.
 /// </summary>
 public class Mcp : CkObject {
 	private bool m_needDisposal;
 	private IntPtr m_pObj;
+	private AbortCheck m_abortCheckCb;
+	private PercentDone m_percentDoneCb;
+	private ProgressInfo m_progressInfoCb;
+	private TaskIdCompleted m_taskIdCompletedCb;
+	private TextData m_textDataCb;
 
 	//  Constructor
 	public Mcp()
@@ -86,6 +91,7 @@ public class Mcp : CkObject {
 	/// </summary>
 	public void setAbortCheckCb(AbortCheck callbackObj)
 	{ 
+	    m_abortCheckCb = callbackObj;
 	    CkMcpU_setFnAbortCheckW(m_pObj, callbackObj);
 	}
 	# endregion
@@ -98,6 +104,7 @@ public class Mcp : CkObject {
 	public delegate void PercentDone([MarshalAs(UnmanagedType.I4)] int pctDone, [MarshalAs(UnmanagedType.Bool)] out bool abort);
 	public void setPercentDoneCb(PercentDone callbackObj)
 	{ 
+	    m_percentDoneCb = callbackObj;
 	    CkMcpU_setFnPercentDoneW(m_pObj, callbackObj);
 	}
 	# endregion
@@ -110,6 +117,7 @@ public class Mcp : CkObject {
 	public delegate void ProgressInfo([MarshalAs(UnmanagedType.LPWStr)] string name, [MarshalAs(UnmanagedType.LPWStr)] string value);
 	public void setProgressInfoCb(ProgressInfo callbackObj)
 	{ 
+	    m_progressInfoCb = callbackObj;
 	    CkMcpU_setFnProgressInfoW(m_pObj, callbackObj);
 	}
 	# endregion
@@ -121,6 +129,7 @@ public class Mcp : CkObject {
 	public delegate void TaskIdCompleted(int taskId);
 	public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 	{ 
+	    m_taskIdCompletedCb = callbackObj;
 	    CkMcpU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 	}
 	# endregion
@@ -133,6 +142,7 @@ public class Mcp : CkObject {
 	public delegate void TextData([MarshalAs(UnmanagedType.LPWStr)] string data);
 	public void setTextDataCb(TextData callbackObj)
 	{ 
+	    m_textDataCb = callbackObj;
 	    CkMcpU_setFnTextDataW(m_pObj, callbackObj);
 	}
 	# endregion
