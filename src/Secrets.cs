@@ -22,6 +22,15 @@ namespace Chilkat {
 		/// </summary>
 		private IntPtr m_pObj = System.IntPtr.Zero;
 
+		/// <summary>
+		/// Holds the callback delegates for as long as the native object may call them.
+		/// </summary>
+		private AbortCheck m_abortCheck = null;
+		private PercentDone m_percentDone = null;
+		private ProgressInfo m_progressInfo = null;
+		private TaskIdCompleted m_taskIdCompleted = null;
+		private TextData m_textData = null;
+
 		[DllImport("chilkatDnNative", EntryPoint = "CkSecretsU_Create2W", CharSet = CharSet.Unicode)]
 		static extern IntPtr CkSecretsU_Create2W(int bCallbackOwned);
 
@@ -239,8 +248,9 @@ namespace Chilkat {
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
-			// The delegate is passed straight to the native object, which calls it while methods
-			// run.
+			// The delegate is kept in a field and passed to the native object, which calls it
+			// while methods run.
+			m_abortCheck = callbackObj;
 			CkSecretsU_setFnAbortCheckW(m_pObj,callbackObj);				
 		}
 
@@ -253,6 +263,7 @@ namespace Chilkat {
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
 			// PercentDone receives the progress value and may set abort to stop the current call.
+			m_percentDone = callbackObj;
 			CkSecretsU_setFnPercentDoneW(m_pObj,callbackObj);				
 		}
 
@@ -266,6 +277,7 @@ namespace Chilkat {
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
 			// The delegate receives the integer id of a background task when that task completes.
+			m_taskIdCompleted = callbackObj;
 			CkSecretsU_setFnTaskIdCompletedW(m_pObj,callbackObj);				
 		}
 
@@ -279,6 +291,7 @@ namespace Chilkat {
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
 			// ProgressInfo receives pairs of name and value strings, marshalled as LPWStr.
+			m_progressInfo = callbackObj;
 			CkSecretsU_setFnProgressInfoW(m_pObj,callbackObj);				
 		}
 
@@ -291,6 +304,7 @@ namespace Chilkat {
 		public void setTextDataCb(TextData callbackObj)
 		{
 			// TextData receives each piece of data as a wide string.
+			m_textData = callbackObj;
 			CkSecretsU_setFnTextDataW(m_pObj,callbackObj);				
 		}
 
