@@ -15,6 +15,11 @@ namespace Chilkat {
 	public class ZipEntry : CkObject {
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		[DllImport ("chilkatDnNative", CharSet = CharSet.Unicode)]
 		private static extern IntPtr CkZipEntryU_Create2W(int bCallbackOwned);
@@ -350,6 +355,7 @@ namespace Chilkat {
 	{
     // The delegate is passed to native code as a function pointer; the native side may call it
     // during later operations on this object.
+    m_abortCheckCb = callbackObj;
     CkZipEntryU_setFnAbortCheckW(m_pObj, callbackObj);
 	}
 
@@ -359,6 +365,7 @@ namespace Chilkat {
 	/// </summary>
 	public void setPercentDoneCb(PercentDone callbackObj)
 	{
+    m_percentDoneCb = callbackObj;
     CkZipEntryU_setFnPercentDoneW(m_pObj, callbackObj);
 	}
 
@@ -368,6 +375,7 @@ namespace Chilkat {
 	/// </summary>
 	public void setProgressInfoCb(ProgressInfo callbackObj)
 	{
+    m_progressInfoCb = callbackObj;
     CkZipEntryU_setFnProgressInfoW(m_pObj, callbackObj);
 	}
 
@@ -377,6 +385,7 @@ namespace Chilkat {
 	/// </summary>
 	public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 	{
+    m_taskIdCompletedCb = callbackObj;
     CkZipEntryU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 	}
 
@@ -386,6 +395,7 @@ namespace Chilkat {
 	/// </summary>
 	public void setTextDataCb(TextData callbackObj)
 	{
+    m_textDataCb = callbackObj;
     CkZipEntryU_setFnTextDataW(m_pObj, callbackObj);
 	}
 
