@@ -5,6 +5,11 @@ namespace Chilkat {
     public class Atom : CkObject {
         private bool m_needDisposal;
         private System.IntPtr m_pObj;
+        private AbortCheck m_abortCheckCb;
+        private PercentDone m_percentDoneCb;
+        private ProgressInfo m_progressInfoCb;
+        private TaskIdCompleted m_taskIdCompletedCb;
+        private TextData m_textDataCb;
 
         #region DLL Imports
         /// <summary>
@@ -314,22 +319,27 @@ namespace Chilkat {
 
         public void setAbortCheckCb(AbortCheck callbackObj)
         {
+            m_abortCheckCb = callbackObj;
             CkAtomU_setFnAbortCheckW(m_pObj, callbackObj);
         }
         public void setPercentDoneCb(PercentDone callbackObj)
         {
+            m_percentDoneCb = callbackObj;
             CkAtomU_setFnPercentDoneW(m_pObj, callbackObj);
         }
         public void setProgressInfoCb(ProgressInfo callbackObj)
         {
+            m_progressInfoCb = callbackObj;
             CkAtomU_setFnProgressInfoW(m_pObj, callbackObj);
         }
         public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
         {
+            m_taskIdCompletedCb = callbackObj;
             CkAtomU_setFnTaskIdCompletedW(m_pObj, callbackObj);
         }
         public void setTextDataCb(TextData callbackObj)
         {
+            m_textDataCb = callbackObj;
             CkAtomU_setFnTextDataW(m_pObj, callbackObj);
         }
 

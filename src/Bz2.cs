@@ -140,6 +140,11 @@ namespace Chilkat {
 
         private bool m_needDisposal;
         private IntPtr m_pObj;
+        private AbortCheck m_abortCheckCb;
+        private PercentDone m_percentDoneCb;
+        private ProgressInfo m_progressInfoCb;
+        private TaskIdCompleted m_taskIdCompletedCb;
+        private TextData m_textDataCb;
 
         public Bz2()
         {
@@ -186,32 +191,36 @@ namespace Chilkat {
         }
 
         /// <summary>
-        /// The native library keeps this delegate, but the wrapper holds no managed reference to
-        /// it. The caller must keep the delegate alive for as long as callbacks can fire, or the
-        /// garbage collector may collect it while native code still calls it.
+        /// The native library keeps this delegate, and the wrapper keeps a managed reference to it
+        /// so that the garbage collector cannot collect it while native code still calls it.
         /// </summary>
         public void setAbortCheckCb(AbortCheck callbackObj)
         {
+            m_abortCheckCb = callbackObj;
             CkBz2U_setFnAbortCheckW(m_pObj, callbackObj);
         }
 
         public void setPercentDoneCb(PercentDone callbackObj)
         {
+            m_percentDoneCb = callbackObj;
             CkBz2U_setFnPercentDoneW(m_pObj, callbackObj);
         }
 
         public void setProgressInfoCb(ProgressInfo callbackObj)
         {
+            m_progressInfoCb = callbackObj;
             CkBz2U_setFnProgressInfoW(m_pObj, callbackObj);
         }
 
         public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
         {
+            m_taskIdCompletedCb = callbackObj;
             CkBz2U_setFnTaskIdCompletedW(m_pObj, callbackObj);
         }
 
         public void setTextDataCb(TextData callbackObj)
         {
+            m_textDataCb = callbackObj;
             CkBz2U_setFnTextDataW(m_pObj, callbackObj);
         }
 

@@ -9,6 +9,11 @@ namespace Chilkat {
 	public class Cert : CkObject {
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		/// <summary>
 		/// All imports use Unicode, so strings cross the boundary as UTF-16. Integer-typed returns
@@ -336,31 +341,35 @@ namespace Chilkat {
 
 		/// <summary>
 		/// The delegate is marshalled to a native function pointer. That pointer stays valid only
-		/// while the delegate is reachable, so the caller must keep a reference for as long as the
-		/// native object may invoke it.
+		/// while the delegate is reachable, so this wrapper keeps a reference to it.
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
+			m_abortCheckCb = callbackObj;
 			CkCertU_setFnAbortCheckW(m_pObj,callbackObj);
 		}
 
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
+			m_percentDoneCb = callbackObj;
 			CkCertU_setFnPercentDoneW(m_pObj,callbackObj);
 		}
 
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
+			m_progressInfoCb = callbackObj;
 			CkCertU_setFnProgressInfoW(m_pObj,callbackObj);
 		}
 
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
+			m_taskIdCompletedCb = callbackObj;
 			CkCertU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 		}
 
 		public void setTextDataCb(TextData callbackObj)
 		{
+			m_textDataCb = callbackObj;
 			CkCertU_setFnTextDataW(m_pObj,callbackObj);
 		}
 

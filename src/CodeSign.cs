@@ -15,6 +15,11 @@ namespace Chilkat
 
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		/// <summary>
 		/// Every import uses CharSet.Unicode, so strings cross as UTF-16, matching the W-suffixed
@@ -184,9 +189,9 @@ namespace Chilkat
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
         {
-			 // Only the delegate reference crosses to native code; the caller must keep
-			 // callbackObj referenced for as long as callbacks can fire, or the GC may collect it
-			 // and native code would call a freed thunk.
+			 // Only the delegate reference crosses to native code; the field keeps callbackObj
+			 // referenced, so the GC cannot collect it while callbacks can fire.
+			 m_abortCheckCb = callbackObj;
 			 CkCodeSignU_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -194,6 +199,7 @@ namespace Chilkat
 		/// </summary>
 		public void setPercentDoneCb(PercentDone callbackObj)
         {
+			 m_percentDoneCb = callbackObj;
 			 CkCodeSignU_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -201,6 +207,7 @@ namespace Chilkat
 		/// </summary>
 		public void setProgressInfoCb(ProgressInfo callbackObj)
         {
+			 m_progressInfoCb = callbackObj;
 			 CkCodeSignU_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -208,6 +215,7 @@ namespace Chilkat
 		/// </summary>
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
         {
+			 m_taskIdCompletedCb = callbackObj;
 			 CkCodeSignU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -215,6 +223,7 @@ namespace Chilkat
 		/// </summary>
 		public void setTextDataCb(TextData callbackObj)
         {
+			 m_textDataCb = callbackObj;
 			 CkCodeSignU_setFnTextDataW(m_pObj, callbackObj);
 		}
 

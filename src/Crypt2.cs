@@ -7,6 +7,11 @@ public class Crypt2 : CkObject
     private bool m_needDisposal;
 
     private IntPtr m_pObj;
+    private AbortCheck m_abortCheckCb;
+    private PercentDone m_percentDoneCb;
+    private ProgressInfo m_progressInfoCb;
+    private TaskIdCompleted m_taskIdCompletedCb;
+    private TextData m_textDataCb;
     #if CHILKAT_MONO
     [DllImport("__Internal")]
     #else
@@ -2080,6 +2085,7 @@ public class Crypt2 : CkObject
 
     public void setAbortCheckCb(AbortCheck callbackObj)
     {
+        m_abortCheckCb = callbackObj;
         CkCrypt2U_setFnAbortCheckW(m_pObj, callbackObj);
     }
 
@@ -2087,6 +2093,7 @@ public class Crypt2 : CkObject
 
     public void setPercentDoneCb(PercentDone callbackObj)
     {
+        m_percentDoneCb = callbackObj;
         CkCrypt2U_setFnPercentDoneW(m_pObj, callbackObj);
     }
 
@@ -2094,6 +2101,7 @@ public class Crypt2 : CkObject
 
     public void setProgressInfoCb(ProgressInfo callbackObj)
     {
+        m_progressInfoCb = callbackObj;
         CkCrypt2U_setFnProgressInfoW(m_pObj, callbackObj);
     }
 
@@ -2101,6 +2109,7 @@ public class Crypt2 : CkObject
 
     public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
     {
+        m_taskIdCompletedCb = callbackObj;
         CkCrypt2U_setFnTaskIdCompletedW(m_pObj, callbackObj);
     }
 
@@ -2108,6 +2117,7 @@ public class Crypt2 : CkObject
 
     public void setTextDataCb(TextData callbackObj)
     {
+        m_textDataCb = callbackObj;
         CkCrypt2U_setFnTextDataW(m_pObj, callbackObj);
     }
 

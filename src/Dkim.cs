@@ -6,6 +6,11 @@ namespace Chilkat {
     {
         private bool m_bOwned;
         private IntPtr m_pObj;
+        private AbortCheck m_abortCheckCb;
+        private PercentDone m_percentDoneCb;
+        private ProgressInfo m_progressInfoCb;
+        private TaskIdCompleted m_taskIdCompletedCb;
+        private TextData m_textDataCb;
 
     #region DLL P/Invoke
 
@@ -204,10 +209,9 @@ namespace Chilkat {
         /// <returns>None.</returns>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
-			// Only the delegate is handed to native code, and this object stores no reference to
-			// it. The caller has to keep the delegate reachable for as long as native code may
-			// invoke it, or the garbage collector may reclaim it while its function pointer is
-			// still in use.
+			// Only the delegate is handed to native code, and this object stores a reference to
+			// it, so the garbage collector cannot reclaim it while its function pointer is in use.
+			m_abortCheckCb = callbackObj;
 			CkDkimU_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 
@@ -218,8 +222,7 @@ namespace Chilkat {
         /// <returns>None.</returns>
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
-			// The same lifetime rule applies here. The delegate must stay referenced by the caller
-			// while native code may still report progress through it.
+			m_percentDoneCb = callbackObj;
 			CkDkimU_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 
@@ -230,8 +233,8 @@ namespace Chilkat {
         /// <returns>None.</returns>
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
-			// The delegate must stay referenced by the caller while native code may still call it.
 			// Its two string arguments are marshalled as UTF-16 (LPWStr).
+			m_progressInfoCb = callbackObj;
 			CkDkimU_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 
@@ -242,8 +245,7 @@ namespace Chilkat {
         /// <returns>None.</returns>
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
-			// The delegate must stay referenced by the caller until all task completions that
-			// could invoke it have occurred.
+			m_taskIdCompletedCb = callbackObj;
 			CkDkimU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 
@@ -254,8 +256,7 @@ namespace Chilkat {
         /// <returns>None.</returns>
 		public void setTextDataCb(TextData callbackObj)
 		{
-			// The delegate must stay referenced by the caller while native code may still deliver
-			// text through it.
+			m_textDataCb = callbackObj;
 			CkDkimU_setFnTextDataW(m_pObj, callbackObj);
 		}
 

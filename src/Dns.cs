@@ -15,6 +15,11 @@ namespace Chilkat {
 
         private bool m_needDisposal;
         private System.IntPtr m_pObj;
+        private AbortCheck m_abortCheckCb;
+        private PercentDone m_percentDoneCb;
+        private ProgressInfo m_progressInfoCb;
+        private TaskIdCompleted m_taskIdCompletedCb;
+        private TextData m_textDataCb;
 
         [DllImport("chilkatDnNative", CharSet = CharSet.Unicode)]
         private static extern System.IntPtr CkDnsU_Create2W(int bCallbackOwned);
@@ -167,28 +172,32 @@ namespace Chilkat {
             return m_pObj;
         }
         /// <summary>
-        /// The delegate is handed to native code, and the wrapper keeps no reference to it. The
-        /// caller must keep the delegate alive for as long as native code may invoke it, or the
-        /// collector can reclaim it while native code still holds a pointer.
+        /// The delegate is handed to native code, and the wrapper keeps a reference to it, so the
+        /// collector cannot reclaim it while native code still holds a pointer.
         /// </summary>
         public void setAbortCheckCb(AbortCheck callbackObj)
         {
+            m_abortCheckCb = callbackObj;
             CkDnsU_setFnAbortCheckW(m_pObj, callbackObj);
         }
         public void setPercentDoneCb(PercentDone callbackObj)
         {
+            m_percentDoneCb = callbackObj;
             CkDnsU_setFnPercentDoneW(m_pObj, callbackObj);
         }
         public void setProgressInfoCb(ProgressInfo callbackObj)
         {
+            m_progressInfoCb = callbackObj;
             CkDnsU_setFnProgressInfoW(m_pObj, callbackObj);
         }
         public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
         {
+            m_taskIdCompletedCb = callbackObj;
             CkDnsU_setFnTaskIdCompletedW(m_pObj, callbackObj);
         }
         public void setTextDataCb(TextData callbackObj)
         {
+            m_textDataCb = callbackObj;
             CkDnsU_setFnTextDataW(m_pObj, callbackObj);
         }
         public string DebugLogFilePath {

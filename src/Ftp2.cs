@@ -862,6 +862,21 @@ namespace Chilkat
 		/// checking.
 		/// </summary>
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private BeginDownloadFile m_beginDownloadFileCb;
+		private BeginUploadFile m_beginUploadFileCb;
+		private DownloadRate m_downloadRateCb;
+		private EndDownloadFile m_endDownloadFileCb;
+		private EndUploadFile m_endUploadFileCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
+		private UploadRate m_uploadRateCb;
+		private VerifyDeleteDir m_verifyDeleteDirCb;
+		private VerifyDeleteFile m_verifyDeleteFileCb;
+		private VerifyDownloadDir m_verifyDownloadDirCb;
+		private VerifyUploadDir m_verifyUploadDirCb;
 
 
 		
@@ -931,72 +946,85 @@ namespace Chilkat
 
 
 		/// <summary>
-		/// The caller must keep its own reference to callbackObj for as long as native code may
-		/// invoke it. Otherwise the garbage collector can reclaim the delegate and the next
-		/// callback calls into freed memory. The same rule applies to every set...Cb method below.
+		/// Each set...Cb method keeps a reference to callbackObj, so the garbage collector cannot
+		/// reclaim the delegate while native code may invoke it.
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
+			m_abortCheckCb = callbackObj;
 			CkFtp2U_setFnAbortCheckW(m_pObj,callbackObj);
 		}
 		public void setBeginDownloadFileCb(BeginDownloadFile callbackObj)
 		{
+			m_beginDownloadFileCb = callbackObj;
 			CkFtp2U_setFnBeginDownloadFileW(m_pObj,callbackObj);
 		}
 		public void setBeginUploadFileCb(BeginUploadFile callbackObj)
 		{
+			m_beginUploadFileCb = callbackObj;
 			CkFtp2U_setFnBeginUploadFileW(m_pObj,callbackObj);
 		}
 		public void setDownloadRateCb(DownloadRate callbackObj)
 		{
+			m_downloadRateCb = callbackObj;
 			CkFtp2U_setFnDownloadRateW(m_pObj,callbackObj);
 		}
 		public void setEndDownloadFileCb(EndDownloadFile callbackObj)
 		{
+			m_endDownloadFileCb = callbackObj;
 			CkFtp2U_setFnEndDownloadFileW(m_pObj,callbackObj);
 		}
 		public void setEndUploadFileCb(EndUploadFile callbackObj)
 		{
+			m_endUploadFileCb = callbackObj;
 			CkFtp2U_setFnEndUploadFileW(m_pObj,callbackObj);
 		}
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
+			m_percentDoneCb = callbackObj;
 			CkFtp2U_setFnPercentDoneW(m_pObj,callbackObj);
 		}
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
+			m_progressInfoCb = callbackObj;
 			CkFtp2U_setFnProgressInfoW(m_pObj,callbackObj);
 		}
 		/// <summary>
-		/// The completion callback can fire after the Async call has already returned, so the
-		/// delegate must stay referenced until every started task has finished.
+		/// The completion callback can fire after the Async call has already returned.
 		/// </summary>
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
+			m_taskIdCompletedCb = callbackObj;
 			CkFtp2U_setFnTaskIdCompletedW(m_pObj,callbackObj);
 		}
 		public void setTextDataCb(TextData callbackObj)
 		{
+			m_textDataCb = callbackObj;
 			CkFtp2U_setFnTextDataW(m_pObj,callbackObj);
 		}
 		public void setUploadRateCb(UploadRate callbackObj)
 		{
+			m_uploadRateCb = callbackObj;
 			CkFtp2U_setFnUploadRateW(m_pObj,callbackObj);
 		}
 		public void setVerifyDeleteDirCb(VerifyDeleteDir callbackObj)
 		{
+			m_verifyDeleteDirCb = callbackObj;
 			CkFtp2U_setFnVerifyDeleteDirW(m_pObj,callbackObj);
 		}
 		public void setVerifyDeleteFileCb(VerifyDeleteFile callbackObj)
 		{
+			m_verifyDeleteFileCb = callbackObj;
 			CkFtp2U_setFnVerifyDeleteFileW(m_pObj,callbackObj);
 		}
 		public void setVerifyDownloadDirCb(VerifyDownloadDir callbackObj)
 		{
+			m_verifyDownloadDirCb = callbackObj;
 			CkFtp2U_setFnVerifyDownloadDirW(m_pObj,callbackObj);
 		}
 		public void setVerifyUploadDirCb(VerifyUploadDir callbackObj)
 		{
+			m_verifyUploadDirCb = callbackObj;
 			CkFtp2U_setFnVerifyUploadDirW(m_pObj,callbackObj);
 		}
 

@@ -7,6 +7,11 @@ namespace Chilkat {
 	public class Gzip : Chilkat.CkObject {
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 		/// <summary>
 		/// The out parameter is marshalled as a 4-byte Win32 BOOL. Setting abort to true asks the
 		/// running native method to stop.
@@ -17,10 +22,10 @@ namespace Chilkat {
 		static extern void CkGzipU_setFnAbortCheckW(IntPtr pObj, AbortCheck delegateFn);
 
 		public void setAbortCheckCb(AbortCheck callbackObj) {
-			// Only the delegate pointer crosses into native code. This wrapper keeps no managed
-			// reference to callbackObj, so the caller must keep the delegate alive as long as
-			// native code may invoke it. If the delegate is garbage collected, a later callback
-			// lands on freed memory.
+			// Only the delegate pointer crosses into native code. This wrapper keeps a managed
+			// reference to callbackObj, so the delegate is not garbage collected while native
+			// code may invoke it.
+			m_abortCheckCb = callbackObj;
 			CkGzipU_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 
@@ -34,6 +39,7 @@ namespace Chilkat {
 		static extern void CkGzipU_setFnPercentDoneW(IntPtr pObj, PercentDone delegateFn);
 
 		public void setPercentDoneCb(PercentDone callbackObj) {
+			m_percentDoneCb = callbackObj;
 			CkGzipU_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 
@@ -47,6 +53,7 @@ namespace Chilkat {
 		static extern void CkGzipU_setFnProgressInfoW(IntPtr pObj, ProgressInfo delegateFn);
 
 		public void setProgressInfoCb(ProgressInfo callbackObj) {
+			m_progressInfoCb = callbackObj;
 			CkGzipU_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 
@@ -60,6 +67,7 @@ namespace Chilkat {
 		static extern void CkGzipU_setFnTaskIdCompletedW(IntPtr pObj, TaskIdCompleted delegateFn);
 
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj) {
+			m_taskIdCompletedCb = callbackObj;
 			CkGzipU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 
@@ -69,6 +77,7 @@ namespace Chilkat {
 		static extern void CkGzipU_setFnTextDataW(IntPtr pObj, TextData delegateFn);
 
 		public void setTextDataCb(TextData callbackObj) {
+			m_textDataCb = callbackObj;
 			CkGzipU_setFnTextDataW(m_pObj, callbackObj);
 		}
 

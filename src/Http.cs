@@ -7,6 +7,19 @@ public class Http : CkObject
     {
         private bool m_needDisposal;
         private IntPtr m_pObj;
+        private AbortCheck m_abortCheckCb;
+        private HttpBeginReceive m_httpBeginReceiveCb;
+        private HttpBeginSend m_httpBeginSendCb;
+        private HttpChunked m_httpChunkedCb;
+        private HttpEndReceive m_httpEndReceiveCb;
+        private HttpEndSend m_httpEndSendCb;
+        private HttpRedirect m_httpRedirectCb;
+        private PercentDone m_percentDoneCb;
+        private ProgressInfo m_progressInfoCb;
+        private ReceiveRate m_receiveRateCb;
+        private SendRate m_sendRateCb;
+        private TaskIdCompleted m_taskIdCompletedCb;
+        private TextData m_textDataCb;
 
 #region DLLImports
         [DllImport("chilkatDnNative", CharSet = CharSet.Unicode)]
@@ -905,37 +918,35 @@ public class Http : CkObject
 
         // callback setup methods
         public void setAbortCheckCb(AbortCheck callbackObj)
-            { CkHttpU_setFnAbortCheckW(m_pObj, callbackObj); }
+            { m_abortCheckCb = callbackObj; CkHttpU_setFnAbortCheckW(m_pObj, callbackObj); }
         /// <summary>
-        /// Each setter passes the delegate straight to native code, and this wrapper keeps no
-        /// reference to it. The caller must keep the delegate alive for as long as callbacks can
-        /// fire, or the garbage collector may collect it while native code still holds the function
-        /// pointer.
+        /// Each setter passes the delegate to native code and keeps a reference to it, so the
+        /// garbage collector cannot collect it while native code still holds the function pointer.
         /// </summary>
         public void setHttpBeginReceiveCb(HttpBeginReceive callbackObj)
-            { CkHttpU_setFnHttpBeginReceiveW(m_pObj, callbackObj); }
+            { m_httpBeginReceiveCb = callbackObj; CkHttpU_setFnHttpBeginReceiveW(m_pObj, callbackObj); }
         public void setHttpBeginSendCb(HttpBeginSend callbackObj)
-            { CkHttpU_setFnHttpBeginSendW(m_pObj, callbackObj); }
+            { m_httpBeginSendCb = callbackObj; CkHttpU_setFnHttpBeginSendW(m_pObj, callbackObj); }
         public void setHttpChunkedCb(HttpChunked callbackObj)
-            { CkHttpU_setFnHttpChunkedW(m_pObj, callbackObj); }
+            { m_httpChunkedCb = callbackObj; CkHttpU_setFnHttpChunkedW(m_pObj, callbackObj); }
         public void setHttpEndReceiveCb(HttpEndReceive callbackObj)
-            { CkHttpU_setFnHttpEndReceiveW(m_pObj, callbackObj); }
+            { m_httpEndReceiveCb = callbackObj; CkHttpU_setFnHttpEndReceiveW(m_pObj, callbackObj); }
         public void setHttpEndSendCb(HttpEndSend callbackObj)
-            { CkHttpU_setFnHttpEndSendW(m_pObj, callbackObj); }
+            { m_httpEndSendCb = callbackObj; CkHttpU_setFnHttpEndSendW(m_pObj, callbackObj); }
         public void setHttpRedirectCb(HttpRedirect callbackObj)
-            { CkHttpU_setFnHttpRedirectW(m_pObj, callbackObj); }
+            { m_httpRedirectCb = callbackObj; CkHttpU_setFnHttpRedirectW(m_pObj, callbackObj); }
         public void setPercentDoneCb(PercentDone callbackObj)
-            { CkHttpU_setFnPercentDoneW(m_pObj, callbackObj); }
+            { m_percentDoneCb = callbackObj; CkHttpU_setFnPercentDoneW(m_pObj, callbackObj); }
         public void setProgressInfoCb(ProgressInfo callbackObj)
-            { CkHttpU_setFnProgressInfoW(m_pObj, callbackObj); }
+            { m_progressInfoCb = callbackObj; CkHttpU_setFnProgressInfoW(m_pObj, callbackObj); }
         public void setReceiveRateCb(ReceiveRate callbackObj)
-            { CkHttpU_setFnReceiveRateW(m_pObj, callbackObj); }
+            { m_receiveRateCb = callbackObj; CkHttpU_setFnReceiveRateW(m_pObj, callbackObj); }
         public void setSendRateCb(SendRate callbackObj)
-            { CkHttpU_setFnSendRateW(m_pObj, callbackObj); }
+            { m_sendRateCb = callbackObj; CkHttpU_setFnSendRateW(m_pObj, callbackObj); }
         public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
-            { CkHttpU_setFnTaskIdCompletedW(m_pObj, callbackObj); }
+            { m_taskIdCompletedCb = callbackObj; CkHttpU_setFnTaskIdCompletedW(m_pObj, callbackObj); }
         public void setTextDataCb(TextData callbackObj)
-            { CkHttpU_setFnTextDataW(m_pObj, callbackObj); }
+            { m_textDataCb = callbackObj; CkHttpU_setFnTextDataW(m_pObj, callbackObj); }
 
 
         // properties

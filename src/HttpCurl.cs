@@ -7,6 +7,11 @@ namespace Chilkat {
 	  {
 	  private bool m_needDisposal;
 	  private IntPtr m_pObj;
+	  private AbortCheck m_abortCheckCb;
+	  private PercentDone m_percentDoneCb;
+	  private ProgressInfo m_progressInfoCb;
+	  private TaskIdCompleted m_taskIdCompletedCb;
+	  private TextData m_textDataCb;
 
 	  [DllImport("chilkatDnNative", CharSet = CharSet.Unicode, EntryPoint="CkHttpCurlU_Create2W")]
 	  private static extern IntPtr CkHttpCurlU_Create2W(int bCallbackOwned);
@@ -162,22 +167,21 @@ namespace Chilkat {
 
 	  public void setAbortCheckCb(AbortCheck callbackObj)
 	    {
-		// The delegate is handed to native code as a function pointer; the caller must keep a
-		// reference to it alive for as long as callbacks can fire, otherwise the garbage collector
-		// may collect it.
+		// The delegate is handed to native code as a function pointer; the field keeps it alive
+		// for as long as callbacks can fire.
+		m_abortCheckCb = callbackObj;
 		CkHttpCurlU_setFnAbortCheckW(m_pObj,callbackObj);
 	    }
 
 	  public void setPercentDoneCb(PercentDone callbackObj)
 	    {
-		// Same lifetime rule as the abort callback: hold a reference to the delegate while any
-		// call that reports progress is running.
+		m_percentDoneCb = callbackObj;
 		CkHttpCurlU_setFnPercentDoneW(m_pObj,callbackObj);
 	    }
 
 	  public void setProgressInfoCb(ProgressInfo callbackObj)
 	    {
-		// Same lifetime rule: the delegate must stay reachable while native code may call it.
+		m_progressInfoCb = callbackObj;
 		CkHttpCurlU_setFnProgressInfoW(m_pObj,callbackObj);
 	    }
 
@@ -185,12 +189,13 @@ namespace Chilkat {
 	    {
 		// This delegate is called when a task created by an Async method completes, so it must
 		// stay reachable until every such task has finished.
+		m_taskIdCompletedCb = callbackObj;
 		CkHttpCurlU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 	    }
 
 	  public void setTextDataCb(TextData callbackObj)
 	    {
-		// Same lifetime rule: the delegate must stay reachable while native code may call it.
+		m_textDataCb = callbackObj;
 		CkHttpCurlU_setFnTextDataW(m_pObj,callbackObj);
 	    }
 

@@ -48,6 +48,11 @@ public class Imap : Chilkat.CkObject
     /// becomes IntPtr.Zero after disposal.
     /// </summary>
     private IntPtr m_pObj;
+    private Chilkat.Imap.AbortCheck m_abortCheckCb;
+    private Chilkat.Imap.PercentDone m_percentDoneCb;
+    private Chilkat.Imap.ProgressInfo m_progressInfoCb;
+    private Chilkat.Imap.TaskIdCompleted m_taskIdCompletedCb;
+    private Chilkat.Imap.TextData m_textDataCb;
     /// <summary>
     /// Every entry point uses CharSet.Unicode with LPWStr strings, so text crosses the boundary as
     /// UTF-16. Changing the charset would garble every string argument.
@@ -985,9 +990,9 @@ public class Imap : Chilkat.CkObject
     /// </summary>
     public void setAbortCheckCb(Chilkat.Imap.AbortCheck callbackObj)
     {
-        // P/Invoke keeps a delegate alive only for the duration of this call. The caller must hold
-        // a reference to callbackObj for as long as native code may invoke it, or the GC can
-        // collect it and a later callback crashes.
+        // P/Invoke keeps a delegate alive only for the duration of this call, so the field holds
+        // a reference to callbackObj for as long as native code may invoke it.
+        m_abortCheckCb = callbackObj;
         CkImapU_setFnAbortCheckW(m_pObj, callbackObj);
 
     }
@@ -996,8 +1001,7 @@ public class Imap : Chilkat.CkObject
     /// </summary>
     public void setPercentDoneCb(Chilkat.Imap.PercentDone callbackObj)
     {
-        // Same lifetime rule as setAbortCheckCb: keep callbackObj referenced while callbacks can
-        // still fire.
+        m_percentDoneCb = callbackObj;
         CkImapU_setFnPercentDoneW(m_pObj, callbackObj);
 
     }
@@ -1006,8 +1010,7 @@ public class Imap : Chilkat.CkObject
     /// </summary>
     public void setProgressInfoCb(Chilkat.Imap.ProgressInfo callbackObj)
     {
-        // Same lifetime rule as setAbortCheckCb: keep callbackObj referenced while callbacks can
-        // still fire.
+        m_progressInfoCb = callbackObj;
         CkImapU_setFnProgressInfoW(m_pObj, callbackObj);
 
     }
@@ -1016,8 +1019,9 @@ public class Imap : Chilkat.CkObject
     /// </summary>
     public void setTaskIdCompletedCb(Chilkat.Imap.TaskIdCompleted callbackObj)
     {
-        // Same lifetime rule as setAbortCheckCb. Completion can arrive on another thread long
-        // after the async call that started the task returned.
+        // Completion can arrive on another thread long after the async call that started the
+        // task returned.
+        m_taskIdCompletedCb = callbackObj;
         CkImapU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 
     }
@@ -1026,8 +1030,7 @@ public class Imap : Chilkat.CkObject
     /// </summary>
     public void setTextDataCb(Chilkat.Imap.TextData callbackObj)
     {
-        // Same lifetime rule as setAbortCheckCb: keep callbackObj referenced while callbacks can
-        // still fire.
+        m_textDataCb = callbackObj;
         CkImapU_setFnTextDataW(m_pObj, callbackObj);
 
     }

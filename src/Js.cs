@@ -6,6 +6,11 @@ namespace Chilkat {
     public class Js : CkObject {
         private bool m_needDisposal;
         private nint m_pObj;
+        private Js.AbortCheck m_abortCheckCb;
+        private Js.PercentDone m_percentDoneCb;
+        private Js.ProgressInfo m_progressInfoCb;
+        private Js.TaskIdCompleted m_taskIdCompletedCb;
+        private Js.TextData m_textDataCb;
         [System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint = "CkJsU_Create2W", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         private static extern nint CkJsU_Create2W(int bCallbackOwned);
         [System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint = "CkJsU_setupReturnedObjCb", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
@@ -118,10 +123,10 @@ namespace Chilkat {
         /// </summary>
         public void setAbortCheckCb(Js.AbortCheck callbackObj)
         {
-            // The delegate is handed to native code as a function pointer, and nothing in this
-            // class keeps a reference to it; the caller must hold the delegate alive for as long
-            // as native code may invoke it, or the garbage collector can reclaim it and a later
-            // callback will fault.
+            // The delegate is handed to native code as a function pointer, and this class keeps a
+            // reference to it, so the garbage collector cannot reclaim it while native code may
+            // invoke it.
+            m_abortCheckCb = callbackObj;
             Js.CkJsU_setFnAbortCheckW(this.m_pObj, callbackObj);
         }
 
@@ -130,6 +135,7 @@ namespace Chilkat {
         /// </summary>
         public void setPercentDoneCb(Js.PercentDone callbackObj)
         {
+            m_percentDoneCb = callbackObj;
             Js.CkJsU_setFnPercentDoneW(this.m_pObj, callbackObj);
         }
 
@@ -138,6 +144,7 @@ namespace Chilkat {
         /// </summary>
         public void setProgressInfoCb(Js.ProgressInfo callbackObj)
         {
+            m_progressInfoCb = callbackObj;
             Js.CkJsU_setFnProgressInfoW(this.m_pObj, callbackObj);
         }
 
@@ -146,6 +153,7 @@ namespace Chilkat {
         /// </summary>
         public void setTaskIdCompletedCb(Js.TaskIdCompleted callbackObj)
         {
+            m_taskIdCompletedCb = callbackObj;
             Js.CkJsU_setFnTaskIdCompletedW(this.m_pObj, callbackObj);
         }
 
@@ -154,6 +162,7 @@ namespace Chilkat {
         /// </summary>
         public void setTextDataCb(Js.TextData callbackObj)
         {
+            m_textDataCb = callbackObj;
             Js.CkJsU_setFnTextDataW(this.m_pObj, callbackObj);
         }
 

@@ -7,6 +7,11 @@ namespace Chilkat {
     {
         private bool m_needDisposal;
         private IntPtr m_pObj;
+        private Mht.AbortCheck m_abortCheckCb;
+        private Mht.PercentDone m_percentDoneCb;
+        private Mht.ProgressInfo m_progressInfoCb;
+        private Mht.TaskIdCompleted m_taskIdCompletedCb;
+        private Mht.TextData m_textDataCb;
 
         /// <summary>
         /// Every import binds to the same native library by name. CharSet.Unicode, together with
@@ -411,52 +416,43 @@ namespace Chilkat {
         
         /// <summary>
         /// Hands the delegate to native code as a function pointer. The marshaller keeps the
-        /// delegate alive only for the length of this call, so the caller must hold its own
-        /// reference for as long as the native side may invoke it. Otherwise the delegate can be
-        /// garbage collected while native code still holds the pointer.
+        /// delegate alive only for the length of this call, so this wrapper holds a reference for
+        /// as long as the native side may invoke it.
         /// </summary>
         public void setAbortCheckCb(Mht.AbortCheck callbackObj)
         {
+            m_abortCheckCb = callbackObj;
             CkMhtU_setFnAbortCheckW(m_pObj, callbackObj);
         }
         
         
-        /// <summary>
-        /// Same lifetime rule as setAbortCheckCb: the caller keeps the delegate referenced while
-        /// callbacks can fire.
-        /// </summary>
         public void setPercentDoneCb(Mht.PercentDone callbackObj)
         {
+            m_percentDoneCb = callbackObj;
             CkMhtU_setFnPercentDoneW(m_pObj, callbackObj);
         }
         
         
-        /// <summary>
-        /// Same lifetime rule as setAbortCheckCb: the caller keeps the delegate referenced while
-        /// callbacks can fire.
-        /// </summary>
         public void setProgressInfoCb(Mht.ProgressInfo callbackObj)
         {
+            m_progressInfoCb = callbackObj;
             CkMhtU_setFnProgressInfoW(m_pObj, callbackObj);
         }
         
         
         /// <summary>
-        /// Same lifetime rule as setAbortCheckCb. This callback can fire after an async method has
-        /// returned, so the reference must outlive the task.
+        /// This callback can fire after an async method has returned.
         /// </summary>
         public void setTaskIdCompletedCb(Mht.TaskIdCompleted callbackObj)
         {
+            m_taskIdCompletedCb = callbackObj;
             CkMhtU_setFnTaskIdCompletedW(m_pObj, callbackObj);
         }
         
         
-        /// <summary>
-        /// Same lifetime rule as setAbortCheckCb: the caller keeps the delegate referenced while
-        /// callbacks can fire.
-        /// </summary>
         public void setTextDataCb(Mht.TextData callbackObj)
         {
+            m_textDataCb = callbackObj;
             CkMhtU_setFnTextDataW(m_pObj, callbackObj);
         }
         

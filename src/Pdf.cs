@@ -8,6 +8,11 @@ namespace Chilkat {
 	{
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode)]
 		private static extern IntPtr CkPdfU_Create2W(int bCallbackOwned);
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode)]
@@ -191,6 +196,7 @@ namespace Chilkat {
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
+			m_abortCheckCb = callbackObj;
 			CkPdfU_setFnAbortCheckW(m_pObj,callbackObj);
 		}
 
@@ -200,6 +206,7 @@ namespace Chilkat {
 		/// </summary>
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
+			m_percentDoneCb = callbackObj;
 			CkPdfU_setFnPercentDoneW(m_pObj,callbackObj);
 		}
 
@@ -207,6 +214,7 @@ namespace Chilkat {
 		{
 			// Native code reports progress as name and value string pairs, marshalled as UTF-16
 			// strings.
+			m_progressInfoCb = callbackObj;
 			CkPdfU_setFnProgressInfoW(m_pObj,callbackObj);
 		}
 
@@ -214,12 +222,14 @@ namespace Chilkat {
 		{
 			// Reports the integer id of an asynchronous task when it finishes, for the Task
 			// objects returned by the Async methods.
+			m_taskIdCompletedCb = callbackObj;
 			CkPdfU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 		}
 
 		public void setTextDataCb(TextData callbackObj)
 		{
 			// Receives text produced by native code as a single UTF-16 string.
+			m_textDataCb = callbackObj;
 			CkPdfU_setFnTextDataW(m_pObj,callbackObj);
 		}
 

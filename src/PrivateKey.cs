@@ -6,6 +6,11 @@ namespace Chilkat {
 	public class PrivateKey : CkObject {
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		public PrivateKey()
 		{
@@ -79,32 +84,36 @@ namespace Chilkat {
 		public delegate void TextData([MarshalAs(UnmanagedType.LPWStr)] string data);
 
 		/// <summary>
-		/// The delegate is handed to native code, but this class keeps no reference to it. The
-		/// caller has to keep the delegate alive for as long as callbacks may fire; otherwise the
-		/// collector can reclaim it while native code still holds a pointer to it.
+		/// The delegate is handed to native code, and this class keeps a reference to it, so the
+		/// collector cannot reclaim it while native code still holds a pointer to it.
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
+			m_abortCheckCb = callbackObj;
 			_PrivateKey_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
+			m_percentDoneCb = callbackObj;
 			_PrivateKey_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
+			m_progressInfoCb = callbackObj;
 			_PrivateKey_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
+			m_taskIdCompletedCb = callbackObj;
 			_PrivateKey_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 
 		public void setTextDataCb(TextData callbackObj)
 		{
+			m_textDataCb = callbackObj;
 			_PrivateKey_setFnTextDataW(m_pObj, callbackObj);
 		}
 

@@ -35,6 +35,11 @@ namespace Chilkat {
         /// </summary>
         private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		public Rest()
 		{
@@ -405,36 +410,35 @@ namespace Chilkat {
 		private static extern void CkRestU_setFnTextDataW(IntPtr pObj, TextData delegateFn);
 
 		/// <summary>
-		/// The callback is handed straight to native code with no managed reference kept here; the
-		/// caller must keep callbackObj reachable for as long as native code may invoke it, or the
-		/// garbage collector can collect the delegate.
+		/// The callback is handed to native code, and a managed reference is kept here, so the
+		/// garbage collector cannot collect the delegate while native code may invoke it.
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
+			m_abortCheckCb = callbackObj;
 			CkRestU_setFnAbortCheckW(m_pObj,callbackObj);
 		}
-		/// <summary>
-		/// Same lifetime rule as setAbortCheckCb: keep the delegate referenced while progress can
-		/// be reported.
-		/// </summary>
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
+			m_percentDoneCb = callbackObj;
 			CkRestU_setFnPercentDoneW(m_pObj,callbackObj);
 		}
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
+			m_progressInfoCb = callbackObj;
 			CkRestU_setFnProgressInfoW(m_pObj,callbackObj);
 		}
 		/// <summary>
-		/// Same lifetime rule; async tasks may finish after this call returns, so the delegate must
-		/// outlive them.
+		/// Async tasks may finish after this call returns.
 		/// </summary>
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
+			m_taskIdCompletedCb = callbackObj;
 			CkRestU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 		}
 		public void setTextDataCb(TextData callbackObj)
 		{
+			m_textDataCb = callbackObj;
 			CkRestU_setFnTextDataW(m_pObj,callbackObj);
 		}
 

@@ -5,6 +5,11 @@ namespace Chilkat {
     public class Rss : CkObject {
         private bool m_needDisposal;
         private System.IntPtr m_pObj;
+        private AbortCheck m_abortCheckCb;
+        private PercentDone m_percentDoneCb;
+        private ProgressInfo m_progressInfoCb;
+        private TaskIdCompleted m_taskIdCompletedCb;
+        private TextData m_textDataCb;
         [System.Runtime.InteropServices.DllImport("chilkatDnNative")]
         static extern System.IntPtr CkRssU_Create2W(int bCallbackOwned);
 
@@ -208,30 +213,35 @@ namespace Chilkat {
 
         // Callback function setters...
         public void setAbortCheckCb(AbortCheck callbackObj) {
-            // The delegate is marshaled to a native function pointer. The caller must keep a
-            // managed reference to it for as long as the native object can call back, or the
-            // garbage collector may reclaim it while native code still holds the pointer.
+            // The delegate is marshaled to a native function pointer. The field keeps a managed
+            // reference to it, so the garbage collector cannot reclaim it while native code still
+            // holds the pointer.
+            m_abortCheckCb = callbackObj;
             CkRssU_setFnAbortCheckW(m_pObj, callbackObj);
         }
 
         public void setPercentDoneCb(PercentDone callbackObj) {
             // The same lifetime rule applies here: hold the PercentDone delegate for the duration
             // of any download that reports progress.
+            m_percentDoneCb = callbackObj;
             CkRssU_setFnPercentDoneW(m_pObj, callbackObj);
         }
 
         public void setProgressInfoCb(ProgressInfo callbackObj) {
             // Hold this delegate while calls that report progress information are running.
+            m_progressInfoCb = callbackObj;
             CkRssU_setFnProgressInfoW(m_pObj, callbackObj);
         }
 
         public void setTaskIdCompletedCb(TaskIdCompleted callbackObj) {
             // Hold this delegate until the asynchronous task has reported completion.
+            m_taskIdCompletedCb = callbackObj;
             CkRssU_setFnTaskIdCompletedW(m_pObj, callbackObj);
         }
 
         public void setTextDataCb(TextData callbackObj) {
             // Hold this delegate while native code can still deliver text data.
+            m_textDataCb = callbackObj;
             CkRssU_setFnTextDataW(m_pObj, callbackObj);
         }
 

@@ -128,6 +128,11 @@ namespace Chilkat {
 		/// after disposal.
 		/// </summary>
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		/// <summary>
 		/// Returns the underlying C Chilkat PPDotNetCore object IntPtr. If necessary, this can be returned as an IntPtr, for passing to the low-level C functions. 
@@ -140,33 +145,37 @@ namespace Chilkat {
 		}
 
 		/// <summary>
-		/// The delegate is marshalled to a native function pointer, and this wrapper keeps no
-		/// managed reference to it. The caller must hold the delegate for as long as native code
-		/// may invoke it, otherwise the garbage collector may collect it. This rule applies to all
-		/// five callback setters.
+		/// The delegate is marshalled to a native function pointer, and this wrapper keeps a
+		/// managed reference to it, so the garbage collector cannot collect it while native code
+		/// may invoke it. This applies to all five callback setters.
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
+			m_abortCheckCb = callbackObj;
 			CkScpU_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
+			m_percentDoneCb = callbackObj;
 			CkScpU_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
+			m_progressInfoCb = callbackObj;
 			CkScpU_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
+			m_taskIdCompletedCb = callbackObj;
 			CkScpU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 
 		public void setTextDataCb(TextData callbackObj)
 		{
+			m_textDataCb = callbackObj;
 			CkScpU_setFnTextDataW(m_pObj, callbackObj);
 		}
 

@@ -9,6 +9,11 @@ public class Socket : CkObject {
 
     private bool m_needDisposal = false;
     private HCkSocketW m_pObj;
+    private Socket.AbortCheck m_abortCheckCb;
+    private Socket.PercentDone m_percentDoneCb;
+    private Socket.ProgressInfo m_progressInfoCb;
+    private Socket.TaskIdCompleted m_taskIdCompletedCb;
+    private Socket.TextData m_textDataCb;
 
     [DllImport("chilkatDnNative", CharSet=CharSet.Unicode)]
     private static extern IntPtr CkSocketU_Create2W(int bCallbackOwned);
@@ -624,45 +629,36 @@ public class Socket : CkObject {
     }
 
     /// <summary>
-    /// The delegate is handed to native code as a function pointer. The caller must keep a
-    /// reference to it for as long as native code may call it, or the garbage collector can reclaim
-    /// it.
+    /// The delegate is handed to native code as a function pointer, and this wrapper keeps a
+    /// reference to it, so the garbage collector cannot reclaim it while native code may call it.
     /// </summary>
     public void setAbortCheckCb(Socket.AbortCheck callbackObj)
     {
+        m_abortCheckCb = callbackObj;
         CkSocketU_setFnAbortCheckW(m_pObj, callbackObj);
     }
 
-    /// <summary>
-    /// Same lifetime rule as the abort-check callback: keep the delegate referenced while it is
-    /// registered.
-    /// </summary>
     public void setPercentDoneCb(Socket.PercentDone callbackObj)
     {
+        m_percentDoneCb = callbackObj;
         CkSocketU_setFnPercentDoneW(m_pObj, callbackObj);
     }
 
-    /// <summary>
-    /// Same lifetime rule: keep the delegate referenced while it is registered.
-    /// </summary>
     public void setProgressInfoCb(Socket.ProgressInfo callbackObj)
     {
+        m_progressInfoCb = callbackObj;
         CkSocketU_setFnProgressInfoW(m_pObj, callbackObj);
     }
 
-    /// <summary>
-    /// Same lifetime rule: keep the delegate referenced while it is registered.
-    /// </summary>
     public void setTaskIdCompletedCb(Socket.TaskIdCompleted callbackObj)
     {
+        m_taskIdCompletedCb = callbackObj;
         CkSocketU_setFnTaskIdCompletedW(m_pObj, callbackObj);
     }
 
-    /// <summary>
-    /// Same lifetime rule: keep the delegate referenced while it is registered.
-    /// </summary>
     public void setTextDataCb(Socket.TextData callbackObj)
     {
+        m_textDataCb = callbackObj;
         CkSocketU_setFnTextDataW(m_pObj, callbackObj);
     }
 

@@ -17,6 +17,11 @@ namespace Chilkat {
         /// becomes IntPtr.Zero after disposal, and later calls then receive a zero handle.
         /// </summary>
         private IntPtr m_pObj;
+        private AbortCheck m_abortCheckCb;
+        private PercentDone m_percentDoneCb;
+        private ProgressInfo m_progressInfoCb;
+        private TaskIdCompleted m_taskIdCompletedCb;
+        private TextData m_textDataCb;
 
         /// <summary>
         /// Creates a native spider that this wrapper owns. The argument 1 is passed as
@@ -96,11 +101,10 @@ namespace Chilkat {
         /// application to abort the currently running method.
         /// </summary>
         public void setAbortCheckCb(AbortCheck callbackObj) {
-            // The delegate is handed to native code, and this wrapper keeps no managed reference
-            // to it. The caller must keep the delegate reachable for as long as the native side
-            // may invoke it; otherwise the garbage collector can reclaim it while native code
-            // still holds the function pointer. The same rule applies to every set...Cb method
-            // below.
+            // The delegate is handed to native code, and this wrapper keeps a managed reference
+            // to it, so the garbage collector cannot reclaim it while native code still holds the
+            // function pointer. The same applies to every set...Cb method below.
+            m_abortCheckCb = callbackObj;
             Chilkat.Spider.CkSpiderU_setFnAbortCheckW(m_pObj, callbackObj);
         }
 
@@ -113,8 +117,7 @@ namespace Chilkat {
         /// currently running method.
         /// </summary>
         public void setPercentDoneCb(PercentDone callbackObj) {
-            // Same lifetime rule as setAbortCheckCb: the caller must keep this delegate alive
-            // while native code may call it.
+            m_percentDoneCb = callbackObj;
             Chilkat.Spider.CkSpiderU_setFnPercentDoneW(m_pObj, callbackObj);
         }
 
@@ -126,8 +129,7 @@ namespace Chilkat {
         /// Sets a callback that receives name/value progress information.
         /// </summary>
         public void setProgressInfoCb(ProgressInfo callbackObj) {
-            // Same lifetime rule as setAbortCheckCb: the caller must keep this delegate alive
-            // while native code may call it.
+            m_progressInfoCb = callbackObj;
             Chilkat.Spider.CkSpiderU_setFnProgressInfoW(m_pObj, callbackObj);
         }
 
@@ -142,8 +144,7 @@ namespace Chilkat {
         /// has called.
         /// </summary>
         public void setTaskIdCompletedCb(TaskIdCompleted callbackObj) {
-            // Same lifetime rule as setAbortCheckCb: the caller must keep this delegate alive
-            // while native code may call it.
+            m_taskIdCompletedCb = callbackObj;
             Chilkat.Spider.CkSpiderU_setFnTaskIdCompletedW(m_pObj, callbackObj);
         }
 
@@ -155,8 +156,7 @@ namespace Chilkat {
         /// Sets a callback that receives text data as it arrives.
         /// </summary>
         public void setTextDataCb(TextData callbackObj) {
-            // Same lifetime rule as setAbortCheckCb: the caller must keep this delegate alive
-            // while native code may call it.
+            m_textDataCb = callbackObj;
             Chilkat.Spider.CkSpiderU_setFnTextDataW(m_pObj, callbackObj);
         }
 

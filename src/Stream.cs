@@ -203,6 +203,11 @@ namespace Chilkat
 		/// </summary>
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		public Stream()
 		{
@@ -265,6 +270,7 @@ namespace Chilkat
 		public delegate void AbortCheck([MarshalAs(UnmanagedType.Bool)] out bool abort);
 	    public void setAbortCheckCb(AbortCheck callbackObj)
 	    {
+	    	m_abortCheckCb = callbackObj;
 	    	CkStreamU_setFnAbortCheckW(m_pObj,callbackObj);
 	    }
 
@@ -274,12 +280,14 @@ namespace Chilkat
 		public delegate void PercentDone([MarshalAs(UnmanagedType.I4)] int pctDone, [MarshalAs(UnmanagedType.Bool)] out bool abort);
 	    public void setPercentDoneCb(PercentDone callbackObj)
 	    {
+	    	m_percentDoneCb = callbackObj;
 	    	CkStreamU_setFnPercentDoneW(m_pObj,callbackObj);
 	    }
 
 		public delegate void ProgressInfo([MarshalAs(UnmanagedType.LPWStr)] string name, [MarshalAs(UnmanagedType.LPWStr)] string value);
 	    public void setProgressInfoCb(ProgressInfo callbackObj)
 	    {
+	    	m_progressInfoCb = callbackObj;
 	    	CkStreamU_setFnProgressInfoW(m_pObj,callbackObj);
 	    }
 
@@ -290,12 +298,14 @@ namespace Chilkat
 		public delegate void TaskIdCompleted(int taskId);
 	    public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 	    {
+	    	m_taskIdCompletedCb = callbackObj;
 	    	CkStreamU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 	    }
 
 		public delegate void TextData([MarshalAs(UnmanagedType.LPWStr)] string data);
 	    public void setTextDataCb(TextData callbackObj)
 	    {
+	    	m_textDataCb = callbackObj;
 	    	CkStreamU_setFnTextDataW(m_pObj,callbackObj);
 	    }
 

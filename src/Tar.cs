@@ -9,6 +9,12 @@ namespace Chilkat {
 
 	private bool m_needDisposal;
 	private IntPtr m_pObj;
+	private AbortCheck m_abortCheckCb;
+	private NextTarFile m_nextTarFileCb;
+	private PercentDone m_percentDoneCb;
+	private ProgressInfo m_progressInfoCb;
+	private TaskIdCompleted m_taskIdCompletedCb;
+	private TextData m_textDataCb;
 
 	/// <summary>
 	/// All imports use CharSet.Unicode, so string arguments cross into native code as UTF-16.
@@ -288,38 +294,43 @@ namespace Chilkat {
 	}
 
 	/// <summary>
-	/// Hands the delegate to native code without keeping a managed reference in this class. The
-	/// caller must keep the delegate reachable for as long as native code may invoke it. Once the
-	/// garbage collector reclaims it, a callback from native code would land on freed memory. The
-	/// same applies to every setter below.
+	/// Hands the delegate to native code and keeps a managed reference in this class, so the
+	/// garbage collector cannot reclaim it while native code may invoke it. The same applies to
+	/// every setter below.
 	/// </summary>
 	public void setAbortCheckCb(AbortCheck callbackObj)
 	{
+		m_abortCheckCb = callbackObj;
 		CkTarU_setFnAbortCheckW(m_pObj,callbackObj);
 	}
 
 	public void setNextTarFileCb(NextTarFile callbackObj)
 	{
+		m_nextTarFileCb = callbackObj;
 		CkTarU_setFnNextTarFileW(m_pObj,callbackObj);
 	}
 
 	public void setPercentDoneCb(PercentDone callbackObj)
 	{
+		m_percentDoneCb = callbackObj;
 		CkTarU_setFnPercentDoneW(m_pObj,callbackObj);
 	}
 
 	public void setProgressInfoCb(ProgressInfo callbackObj)
 	{
+		m_progressInfoCb = callbackObj;
 		CkTarU_setFnProgressInfoW(m_pObj,callbackObj);
 	}
 
 	public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 	{
+		m_taskIdCompletedCb = callbackObj;
 		CkTarU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 	}
 
 	public void setTextDataCb(TextData callbackObj)
 	{
+		m_textDataCb = callbackObj;
 		CkTarU_setFnTextDataW(m_pObj,callbackObj);
 	}
 

@@ -6,6 +6,11 @@ namespace Chilkat {
 		private System.IntPtr m_pObj;
 		// A native byte buffer that the task reads while it runs; freed with the task.
 		internal System.IntPtr m_argBytes;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 		[DllImport ("chilkatDnNative", EntryPoint="CkTaskU_Create2W")]
 		private static extern System.IntPtr CkTaskU_Create2W(int bCallbackOwned);
 		[DllImport ("chilkatDnNative", EntryPoint="CkTaskU_setupReturnedObjCb")]
@@ -181,32 +186,36 @@ namespace Chilkat {
 
 		/// <summary>
 		/// The delegate is handed to native code as a function pointer. The marshaler keeps nothing
-		/// alive, so the caller must hold a reference to the delegate for as long as the native
-		/// side may call it; otherwise the garbage collector can collect it and the callback
-		/// crashes.
+		/// alive, so this wrapper holds a reference to the delegate for as long as the native side
+		/// may call it.
 		/// </summary>
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
+			m_abortCheckCb = callbackObj;
 			CkTaskU_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
+			m_percentDoneCb = callbackObj;
 			CkTaskU_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
+			m_progressInfoCb = callbackObj;
 			CkTaskU_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
+			m_taskIdCompletedCb = callbackObj;
 			CkTaskU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 
 		public void setTextDataCb(TextData callbackObj)
 		{
+			m_textDataCb = callbackObj;
 			CkTaskU_setFnTextDataW(m_pObj, callbackObj);
 		}
 

@@ -11,6 +11,11 @@ using System.Runtime.InteropServices;
 	{
         bool m_needDisposal = false;
 	    IntPtr m_pObj;
+	    AbortCheck m_abortCheckCb;
+	    PercentDone m_percentDoneCb;
+	    ProgressInfo m_progressInfoCb;
+	    TaskIdCompleted m_taskIdCompletedCb;
+	    TextData m_textDataCb;
 
 
 	    /// <summary>
@@ -126,9 +131,9 @@ using System.Runtime.InteropServices;
 	    /// </summary>
 	    public void setAbortCheckCb(AbortCheck callbackObj)
 	    {
-            // The native side keeps only a function pointer to the delegate; the caller must keep
-            // callbackObj referenced for as long as callbacks can fire, or the delegate may be
-            // collected.
+            // The native side keeps only a function pointer to the delegate, so the field keeps
+            // callbackObj referenced for as long as callbacks can fire.
+            m_abortCheckCb = callbackObj;
             CkTrustedRootsU_setFnAbortCheckW(m_pObj, callbackObj);
 	    }
 
@@ -149,8 +154,7 @@ using System.Runtime.InteropServices;
 	    /// </summary>
 	    public void setPercentDoneCb(PercentDone callbackObj)
 	    {
-            // The delegate must stay referenced by the caller while the native object can still
-            // raise PercentDone, since the marshaled pointer does not keep it alive.
+            m_percentDoneCb = callbackObj;
             CkTrustedRootsU_setFnPercentDoneW(m_pObj, callbackObj);
 	    }
 
@@ -171,8 +175,7 @@ using System.Runtime.InteropServices;
 	    /// </summary>
 	    public void setProgressInfoCb(ProgressInfo callbackObj)
 	    {
-            // The caller must hold a reference to callbackObj for as long as ProgressInfo events
-            // may arrive.
+            m_progressInfoCb = callbackObj;
             CkTrustedRootsU_setFnProgressInfoW(m_pObj, callbackObj);
 	    }
 
@@ -192,8 +195,8 @@ using System.Runtime.InteropServices;
 	    /// </summary>
 	    public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 	    {
-            // TaskIdCompleted can fire after an async call returns, so the delegate must outlive
-            // every task started from this object.
+            // TaskIdCompleted can fire after an async call returns.
+            m_taskIdCompletedCb = callbackObj;
             CkTrustedRootsU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 	    }
 
@@ -213,8 +216,7 @@ using System.Runtime.InteropServices;
 	    /// </summary>
 	    public void setTextDataCb(TextData callbackObj)
 	    {
-            // The caller must keep callbackObj referenced while TextData events can still be
-            // raised.
+            m_textDataCb = callbackObj;
             CkTrustedRootsU_setFnTextDataW(m_pObj, callbackObj);
 	    }
 

@@ -11,6 +11,11 @@ namespace Chilkat {
 	public class WebSocket : CkObject {
 	    private bool m_needDisposal = false;
 		private IntPtr m_pObj = IntPtr.Zero;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		[DllImport("chilkatDnNative", CallingConvention=CallingConvention.Winapi, CharSet=CharSet.Unicode)]
 		private static extern IntPtr CkWebSocketU_Create2W(int bCallbackOwned);
@@ -227,34 +232,37 @@ namespace Chilkat {
 
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
-			// Only the delegate is handed to native code; this class stores no reference to it.
-			// The caller must keep the delegate alive for as long as native code may invoke it.
-			// Otherwise the garbage collector can reclaim it and the native side would call into
-			// freed memory.
+			// Only the delegate is handed to native code; this class stores a reference to it, so
+			// the garbage collector cannot reclaim it while native code may invoke it.
+			m_abortCheckCb = callbackObj;
 			CkWebSocketU_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
 			// Same lifetime rule as the abort callback: the caller must hold a reference to the
 			// delegate while the native object can still fire it.
+			m_percentDoneCb = callbackObj;
 			CkWebSocketU_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
 			// Same lifetime rule: the caller must hold a reference to the delegate while the
 			// native object can still fire it.
+			m_progressInfoCb = callbackObj;
 			CkWebSocketU_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
 			// Same lifetime rule: the caller must hold a reference to the delegate while the
 			// native object can still fire it.
+			m_taskIdCompletedCb = callbackObj;
 			CkWebSocketU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 		public void setTextDataCb(TextData callbackObj)
 		{
 			// Same lifetime rule: the caller must hold a reference to the delegate while the
 			// native object can still fire it.
+			m_textDataCb = callbackObj;
 			CkWebSocketU_setFnTextDataW(m_pObj, callbackObj);
 		}
 	

@@ -22,6 +22,11 @@ namespace Chilkat {
 		/// check for that before calling into native code.
 		/// </summary>
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 
 		/// <summary>
 		/// Every import uses CharSet.Unicode, so string arguments are marshaled as UTF-16. Entry
@@ -385,6 +390,7 @@ namespace Chilkat {
 		public void setAbortCheckCb(AbortCheck callbackObj) {
 			// The delegate is passed straight to native code, which calls it while an operation
 			// runs. Passing null turns the callback off, as the summary states.
+			m_abortCheckCb = callbackObj;
 			CkXmlDSigGenU_setFnAbortCheckW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -392,6 +398,7 @@ namespace Chilkat {
 		/// Set to null to disable.
 		/// </summary>
 		public void setPercentDoneCb(PercentDone callbackObj) {
+			m_percentDoneCb = callbackObj;
 			CkXmlDSigGenU_setFnPercentDoneW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -399,6 +406,7 @@ namespace Chilkat {
 		/// Set to null to disable.
 		/// </summary>
 		public void setProgressInfoCb(ProgressInfo callbackObj) {
+			m_progressInfoCb = callbackObj;
 			CkXmlDSigGenU_setFnProgressInfoW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -406,6 +414,7 @@ namespace Chilkat {
 		/// Set to null to disable.
 		/// </summary>
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj) {
+			m_taskIdCompletedCb = callbackObj;
 			CkXmlDSigGenU_setFnTaskIdCompletedW(m_pObj, callbackObj);
 		}
 		/// <summary>
@@ -415,6 +424,7 @@ namespace Chilkat {
 		public void setTextDataCb(TextData callbackObj) {
 			// The same rules apply as for the other registrations: the delegate is handed to the
 			// native side by reference, and null clears it.
+			m_textDataCb = callbackObj;
 			CkXmlDSigGenU_setFnTextDataW(m_pObj, callbackObj);
 		}
 

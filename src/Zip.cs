@@ -573,6 +573,25 @@ namespace Chilkat
 	/// The native object handle. It is IntPtr.Zero after disposal.
 	/// </summary>
 	private IntPtr m_pObj;
+	private AbortCheck m_abortCheckCb;
+	private AddFilesBegin m_addFilesBeginCb;
+	private AddFilesEnd m_addFilesEndCb;
+	private DirToBeAdded m_dirToBeAddedCb;
+	private FileAdded m_fileAddedCb;
+	private FileUnzipped m_fileUnzippedCb;
+	private FileZipped m_fileZippedCb;
+	private PercentDone m_percentDoneCb;
+	private ProgressInfo m_progressInfoCb;
+	private SkippedForUnzip m_skippedForUnzipCb;
+	private TaskIdCompleted m_taskIdCompletedCb;
+	private TextData m_textDataCb;
+	private ToBeAdded m_toBeAddedCb;
+	private ToBeUnzipped m_toBeUnzippedCb;
+	private ToBeZipped m_toBeZippedCb;
+	private UnzipBegin m_unzipBeginCb;
+	private UnzipEnd m_unzipEndCb;
+	private WriteZipBegin m_writeZipBeginCb;
+	private WriteZipEnd m_writeZipEndCb;
 
 	//	Constructor
 	public Zip()
@@ -2315,14 +2334,15 @@ namespace Chilkat
 
 
 	/// <summary>
-	/// The wrapper keeps no reference to callbackObj. The caller must hold the delegate alive for
-	/// as long as the native object may call it, or the garbage collector can reclaim it while the
-	/// native side still has its function pointer. The same applies to every set...Cb method below.
+	/// The wrapper keeps a reference to callbackObj, so the garbage collector cannot reclaim it
+	/// while the native side still has its function pointer. The same applies to every set...Cb
+	/// method below.
 	/// </summary>
 	public void setAbortCheckCb(AbortCheck callbackObj)
 	{
 	    // callbackObj is marshaled to a native function pointer. Passing null is forwarded
 	    // unchanged.
+	    m_abortCheckCb = callbackObj;
 	    CkZipU_setFnAbortCheckW(m_pObj,callbackObj);
 	}
 
@@ -2333,8 +2353,7 @@ namespace Chilkat
  	/// </summary>
  	public void setAddFilesBeginCb(AddFilesBegin callbackObj)
  	{
- 	    // Keep this delegate referenced by the caller, since the native side holds only a function
- 	    // pointer to it.
+ 	    m_addFilesBeginCb = callbackObj;
  	    CkZipU_setFnAddFilesBeginW(m_pObj,callbackObj);
  	}
 
@@ -2345,80 +2364,78 @@ namespace Chilkat
  	/// </summary>
  	public void setAddFilesEndCb(AddFilesEnd callbackObj)
  	{
+ 	    m_addFilesEndCb = callbackObj;
  	    CkZipU_setFnAddFilesEndW(m_pObj,callbackObj);
  	}
 
 	public void setDirToBeAddedCb(DirToBeAdded callbackObj)
 	{
-	    // The caller must keep the delegate referenced, as with every callback setter here.
+	    m_dirToBeAddedCb = callbackObj;
 	    CkZipU_setFnDirToBeAddedW(m_pObj,callbackObj);
 	}
 
 	public void setFileAddedCb(FileAdded callbackObj)
 	{
-	    // The delegate is not stored by this wrapper. The caller keeps it alive.
+	    m_fileAddedCb = callbackObj;
 	    CkZipU_setFnFileAddedW(m_pObj,callbackObj);
 	}
 
 	public void setFileUnzippedCb(FileUnzipped callbackObj)
 	{
-	    // The caller must keep the delegate referenced for as long as unzip operations may invoke
-	    // it.
+	    m_fileUnzippedCb = callbackObj;
 	    CkZipU_setFnFileUnzippedW(m_pObj,callbackObj);
 	}
 	public void setFileZippedCb(FileZipped callbackObj)
 	{
-	    // The delegate is not stored here, so its lifetime is the caller's responsibility.
+	    m_fileZippedCb = callbackObj;
 	    CkZipU_setFnFileZippedW(m_pObj,callbackObj);
 	}
 
 	public void setPercentDoneCb(PercentDone callbackObj)
 	{
-	    // The caller must hold a reference to the delegate while operations can report percent
-	    // done.
+	    m_percentDoneCb = callbackObj;
 	    CkZipU_setFnPercentDoneW(m_pObj,callbackObj);
 	}
 
 	public void setProgressInfoCb(ProgressInfo callbackObj)
 	{
-	    // The delegate is not retained by this wrapper.
+	    m_progressInfoCb = callbackObj;
 	    CkZipU_setFnProgressInfoW(m_pObj,callbackObj);
 	}
 
 	public void setSkippedForUnzipCb(SkippedForUnzip callbackObj)
 	{
-	    // The caller must keep this delegate alive.
+	    m_skippedForUnzipCb = callbackObj;
 	    CkZipU_setFnSkippedForUnzipW(m_pObj,callbackObj);
 	}
 
 	public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 	{
-	    // The caller must keep the delegate referenced until background tasks finish, since
-	    // completion is reported later.
+	    m_taskIdCompletedCb = callbackObj;
 	    CkZipU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 	}
 
 	public void setTextDataCb(TextData callbackObj)
 	{
-	    // The delegate is not retained by this wrapper.
+	    m_textDataCb = callbackObj;
 	    CkZipU_setFnTextDataW(m_pObj,callbackObj);
 	}
 
 	public void setToBeAddedCb(ToBeAdded callbackObj)
 	{
-	    // The caller must hold the delegate for as long as adding files can invoke it.
+	    m_toBeAddedCb = callbackObj;
 	    CkZipU_setFnToBeAddedW(m_pObj,callbackObj);
 	}
 
 	public void setToBeUnzippedCb(ToBeUnzipped callbackObj)
 	{
-	    // The delegate is not retained by this wrapper.
+	    m_toBeUnzippedCb = callbackObj;
 	    CkZipU_setFnToBeUnzippedW(m_pObj,callbackObj);
 	}
 
 	public void setToBeZippedCb(ToBeZipped callbackObj)
 	{
-	    // The caller must keep this delegate alive.
+	    m_toBeZippedCb = callbackObj;
 	    CkZipU_setFnToBeZippedW(m_pObj,callbackObj);
 	}
 
@@ -2429,7 +2446,7 @@ namespace Chilkat
  	/// </summary>
  	public void setUnzipBeginCb(UnzipBegin callbackObj)
  	{
- 	    // The delegate is not stored here, so the caller must keep it referenced.
+ 	    m_unzipBeginCb = callbackObj;
  	    CkZipU_setFnUnzipBeginW(m_pObj,callbackObj);
  	}
 
@@ -2440,7 +2457,7 @@ namespace Chilkat
  	/// </summary>
  	public void setUnzipEndCb(UnzipEnd callbackObj)
  	{
- 	    // The delegate is not retained by this wrapper.
+ 	    m_unzipEndCb = callbackObj;
  	    CkZipU_setFnUnzipEndW(m_pObj,callbackObj);
  	}
 
@@ -2450,7 +2467,7 @@ namespace Chilkat
  	/// </summary>
  	public void setWriteZipBeginCb(WriteZipBegin callbackObj)
  	{
- 	    // The caller must keep the delegate referenced.
+ 	    m_writeZipBeginCb = callbackObj;
  	    CkZipU_setFnWriteZipBeginW(m_pObj,callbackObj);
  	}
 
@@ -2460,7 +2477,7 @@ namespace Chilkat
  	/// </summary>
  	public void setWriteZipEndCb(WriteZipEnd callbackObj)
  	{
- 	    // The delegate is not retained by this wrapper.
+ 	    m_writeZipEndCb = callbackObj;
  	    CkZipU_setFnWriteZipEndW(m_pObj,callbackObj);
  	}
 

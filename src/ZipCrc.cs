@@ -12,6 +12,11 @@ namespace Chilkat {
 
 		private bool m_needDisposal;
 		private IntPtr m_pObj;
+		private AbortCheck m_abortCheckCb;
+		private PercentDone m_percentDoneCb;
+		private ProgressInfo m_progressInfoCb;
+		private TaskIdCompleted m_taskIdCompletedCb;
+		private TextData m_textDataCb;
 		
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode)]
 		private static extern IntPtr CkZipCrcU_Create2W(int bCallbackOwned);
@@ -134,34 +139,34 @@ namespace Chilkat {
 
 		public void setAbortCheckCb(AbortCheck callbackObj)
 		{
-			// The native side keeps only a function pointer made from this delegate, so the caller
-			// must keep the delegate referenced for as long as callbacks can fire, or the garbage
-			// collector may reclaim it.
+			// The native side keeps only a function pointer made from this delegate, so the field
+			// keeps the delegate referenced for as long as callbacks can fire.
+			m_abortCheckCb = callbackObj;
 			CkZipCrcU_setFnAbortCheckW(m_pObj,callbackObj);
 		}
 
 		public void setPercentDoneCb(PercentDone callbackObj)
 		{
-			// Keep the delegate referenced while the native object may still call it; the
-			// marshaled pointer becomes invalid once the delegate is collected.
+			// The marshaled pointer becomes invalid once the delegate is collected.
+			m_percentDoneCb = callbackObj;
 			CkZipCrcU_setFnPercentDoneW(m_pObj,callbackObj);
 		}
 
 		public void setProgressInfoCb(ProgressInfo callbackObj)
 		{
-			// Keep the delegate referenced while progress can still be reported.
+			m_progressInfoCb = callbackObj;
 			CkZipCrcU_setFnProgressInfoW(m_pObj,callbackObj);
 		}
 
 		public void setTaskIdCompletedCb(TaskIdCompleted callbackObj)
 		{
-			// Keep the delegate referenced until background tasks have completed.
+			m_taskIdCompletedCb = callbackObj;
 			CkZipCrcU_setFnTaskIdCompletedW(m_pObj,callbackObj);
 		}
 
 		public void setTextDataCb(TextData callbackObj)
 		{
-			// Keep the delegate referenced while text data can still be delivered.
+			m_textDataCb = callbackObj;
 			CkZipCrcU_setFnTextDataW(m_pObj,callbackObj);
 		}
 
