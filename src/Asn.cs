@@ -445,8 +445,7 @@ namespace Chilkat {
 
 			// Each call yields a distinct wrapper that owns its handle, so callers must dispose
 			// every one returned, as the summary asks.
-			Asn obj = new Asn(tmp_pObj);
-			return obj;
+			return new Asn(tmp_pObj);
 		}
 
 		/// <summary>
@@ -477,8 +476,7 @@ namespace Chilkat {
 				return null;
 			}
 
-			Asn obj = new Asn(tmp_pObj);
-			return obj;
+			return new Asn(tmp_pObj);
 		}
 
 		/// <summary>
@@ -588,8 +586,7 @@ namespace Chilkat {
 				return null;
 			}
 
-			Asn obj = new Asn(tmp_pObj);
-			return obj;
+			return new Asn(tmp_pObj);
 		}
 
 		/// <summary>
@@ -605,8 +602,7 @@ namespace Chilkat {
 				return null;
 			}
 
-			Asn obj = new Asn(tmp_pObj);
-			return obj;
+			return new Asn(tmp_pObj);
 		}
 
 		/// <summary>

@@ -500,8 +500,7 @@ namespace Chilkat {
                 return null;
 			}
 			// The new Task owns the returned handle, so disposing it frees that handle.
-			Chilkat.Task obj = new Chilkat.Task(tempObj);
-			return obj;
+			return new Chilkat.Task(tempObj);
         }
 
         /// <summary>
@@ -511,15 +510,13 @@ namespace Chilkat {
         public string GetElement(string tag, int index)
         {
             System.IntPtr tmpPtr1 = CkAtomU_getElementW(m_pObj, tag, index);
-            string str = ckFromUni(tmpPtr1);
-            return str;
+            return ckFromUni(tmpPtr1);
         }
 
         public string GetElementAttr(string tag, int index, string attrName)
         {
             System.IntPtr tmpPtr1 = CkAtomU_getElementAttrW(m_pObj, tag, index, attrName);
-            string str = ckFromUni(tmpPtr1);
-            return str;
+            return ckFromUni(tmpPtr1);
         }
 
         public int GetElementCount(string tag)
@@ -530,8 +527,7 @@ namespace Chilkat {
         public string GetElementDateStr(string tag, int index)
         {
             System.IntPtr tmpPtr1 = CkAtomU_getElementDateStrW(m_pObj, tag, index);
-            string str = ckFromUni(tmpPtr1);
-            return str;
+            return ckFromUni(tmpPtr1);
         }
 
         /// <summary>
@@ -544,8 +540,7 @@ namespace Chilkat {
             if (tempObj == System.IntPtr.Zero) {
                 return null;
 			}
-			Chilkat.CkDateTime obj = new Chilkat.CkDateTime(tempObj);
-			return obj;
+			return new Chilkat.CkDateTime(tempObj);
         }
 
         /// <summary>
@@ -560,15 +555,13 @@ namespace Chilkat {
             if (tempObj == System.IntPtr.Zero) {
                 return null;
 			}
-			Chilkat.Atom obj = new Chilkat.Atom(tempObj);
-			return obj;
+			return new Chilkat.Atom(tempObj);
         }
 
         public string GetLinkHref(string relName)
         {
             System.IntPtr tmpPtr1 = CkAtomU_getLinkHrefW(m_pObj, relName);
-            string str = ckFromUni(tmpPtr1);
-            return str;
+            return ckFromUni(tmpPtr1);
         }
 
         /// <summary>
@@ -577,15 +570,13 @@ namespace Chilkat {
         public string GetPersonInfo(string tag, int index, string tag2)
         {
             System.IntPtr tmpPtr1 = CkAtomU_getPersonInfoW(m_pObj, tag, index, tag2);
-            string str = ckFromUni(tmpPtr1);
-            return str;
+            return ckFromUni(tmpPtr1);
         }
 
         public string GetTopAttr(string attrName)
         {
             System.IntPtr tmpPtr1 = CkAtomU_getTopAttrW(m_pObj, attrName);
-            string str = ckFromUni(tmpPtr1);
-            return str;
+            return ckFromUni(tmpPtr1);
         }
 
         public bool HasElement(string tag)
@@ -643,8 +634,7 @@ namespace Chilkat {
         public string ToXmlString()
         {
             System.IntPtr tmpPtr1 = CkAtomU_toXmlStringW(m_pObj);
-            string str = ckFromUni(tmpPtr1);
-            return str;
+            return ckFromUni(tmpPtr1);
         }
 
         public void UpdateElement(string tag, int index, string value)

@@ -312,8 +312,7 @@ namespace Chilkat {
             IntPtr retObj = CkBz2U_CompressBdAsyncW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl());
             if (retObj == IntPtr.Zero) { return null; }
 
-            Task obj = new Task(retObj);
-            return obj;
+            return new Task(retObj);
         }
 
 
@@ -328,8 +327,7 @@ namespace Chilkat {
             IntPtr retObj = CkBz2U_CompressFileAsyncW(m_pObj, inFilename, toPath);
             if (retObj == IntPtr.Zero) { return null; }
 
-            Task obj = new Task(retObj);
-            return obj;
+            return new Task(retObj);
         }
 
         public byte[] CompressFileToMem(string inFilename)
@@ -351,8 +349,7 @@ namespace Chilkat {
             IntPtr retObj = CkBz2U_CompressFileToMemAsyncW(m_pObj, inFilename);
             if (retObj == IntPtr.Zero) { return null; }
 
-            Task obj = new Task(retObj);
-            return obj;
+            return new Task(retObj);
         }
 
 
@@ -377,8 +374,7 @@ namespace Chilkat {
             IntPtr retObj = CkBz2U_UncompressBdAsyncW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl());
             if (retObj == IntPtr.Zero) { return null; }
 
-            Task obj = new Task(retObj);
-            return obj;
+            return new Task(retObj);
         }
 
 
@@ -393,8 +389,7 @@ namespace Chilkat {
             IntPtr retObj = CkBz2U_UncompressFileAsyncW(m_pObj, inFilename, toPath);
             if (retObj == IntPtr.Zero) { return null; }
 
-            Task obj = new Task(retObj);
-            return obj;
+            return new Task(retObj);
         }
 
         public byte[] UncompressFileToMem(string inFilename)
@@ -414,8 +409,7 @@ namespace Chilkat {
             IntPtr retObj = CkBz2U_UncompressFileToMemAsyncW(m_pObj, inFilename);
             if (retObj == IntPtr.Zero) { return null; }
 
-            Task obj = new Task(retObj);
-            return obj;
+            return new Task(retObj);
         }
     }
 }

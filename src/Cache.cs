@@ -530,8 +530,7 @@ namespace Chilkat {
 			    return null;
 			// The returned CkDateTime is built from the native handle, so from here on that handle
 			// is reached through this new object.
-			Chilkat.CkDateTime retObj = new Chilkat.CkDateTime(retHandle);
-			return retObj;
+			return new Chilkat.CkDateTime(retHandle);
 		}
 
 		/// <summary>

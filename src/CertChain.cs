@@ -259,8 +259,7 @@ using System.Runtime.InteropServices;
         {
 			// A null cert is sent as a zero handle, and the native call decides how to report
 			// that; the cert object is filled in place rather than returned.
-			bool ret = CertChain.CkCertChainU_CertAtW(m_pObj, index, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
-			return ret;
+			return CertChain.CkCertChainU_CertAtW(m_pObj, index, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
         }
 
 
@@ -293,8 +292,7 @@ using System.Runtime.InteropServices;
         {
 			// A null trustedRoots is passed as a zero handle; the result is whatever the native
 			// check returns for that case.
-			bool ret = CertChain.CkCertChainU_IsRootTrustedW(m_pObj, (trustedRoots == null) ? IntPtr.Zero : trustedRoots.getImpl()) != 0;
-			return ret;
+			return CertChain.CkCertChainU_IsRootTrustedW(m_pObj, (trustedRoots == null) ? IntPtr.Zero : trustedRoots.getImpl()) != 0;
         }
 
 
@@ -307,8 +305,7 @@ using System.Runtime.InteropServices;
         {
 			// A null jwk is passed as a zero handle and the outcome is the native return value,
 			// with failure reported as false.
-			bool ret = CertChain.CkCertChainU_LoadX5CW(m_pObj, (jwk == null) ? IntPtr.Zero : jwk.getImpl()) != 0;
-			return ret;
+			return CertChain.CkCertChainU_LoadX5CW(m_pObj, (jwk == null) ? IntPtr.Zero : jwk.getImpl()) != 0;
         }
 
 
@@ -317,8 +314,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool VerifyCertSignatures()
         {
-			bool ret = CertChain.CkCertChainU_VerifyCertSignaturesW(m_pObj) != 0;
-			return ret;
+			return CertChain.CkCertChainU_VerifyCertSignaturesW(m_pObj) != 0;
         }
 
 
@@ -330,8 +326,7 @@ using System.Runtime.InteropServices;
 			// The result is converted from a native UTF-16 pointer, the same as the string
 			// properties.
 			IntPtr retStr = CertChain.CkCertChainU_x509PKIPathv1W(m_pObj);
-			string str = ckFromUni(retStr);
-			return str;
+			return ckFromUni(retStr);
         }
 
     }

@@ -299,8 +299,7 @@ using System.Runtime.InteropServices;
         {
 			// A null cert becomes a zero handle; the result is the native return value, with
 			// failure reported as false.
-			bool ret = CertStore.CkCertStoreU_AddCertificateW(m_pObj, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_AddCertificateW(m_pObj, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
         }
 
 
@@ -310,8 +309,7 @@ using System.Runtime.InteropServices;
         public bool CloseCertStore()
         {
 			// The native object remains allocated after closing, and only disposal releases it.
-			bool ret = CertStore.CkCertStoreU_CloseCertStoreW(m_pObj) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_CloseCertStoreW(m_pObj) != 0;
         }
 
 
@@ -320,8 +318,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool CreateFileStore(string filename)
         {
-			bool ret = CertStore.CkCertStoreU_CreateFileStoreW(m_pObj, filename) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_CreateFileStoreW(m_pObj, filename) != 0;
         }
 
 
@@ -330,8 +327,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool CreateMemoryStore()
         {
-			bool ret = CertStore.CkCertStoreU_CreateMemoryStoreW(m_pObj) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_CreateMemoryStoreW(m_pObj) != 0;
         }
 
 
@@ -345,8 +341,7 @@ using System.Runtime.InteropServices;
         {
 			// Both strings go to the native call as UTF-16 with no checks here; an invalid root or
 			// path appears only as a false result.
-			bool ret = CertStore.CkCertStoreU_CreateRegistryStoreW(m_pObj, regRoot, regPath) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_CreateRegistryStoreW(m_pObj, regRoot, regPath) != 0;
         }
 
 
@@ -357,8 +352,7 @@ using System.Runtime.InteropServices;
         {
 			// Null criteria or a null cert becomes a zero handle; on a match the native side fills
 			// the given cert, so the caller must supply an allocated Cert.
-			bool ret = CertStore.CkCertStoreU_FindCertW(m_pObj, (json == null) ? IntPtr.Zero : json.getImpl(), (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_FindCertW(m_pObj, (json == null) ? IntPtr.Zero : json.getImpl(), (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
         }
 
 
@@ -369,8 +363,7 @@ using System.Runtime.InteropServices;
         {
 			// The index goes to the native side unchecked, so a negative or out-of-range index
 			// shows up as a false result and not an exception.
-			bool ret = CertStore.CkCertStoreU_GetCertW(m_pObj, index, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_GetCertW(m_pObj, index, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
         }
 
 
@@ -379,8 +372,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool LoadPemFile(string pemPath)
         {
-			bool ret = CertStore.CkCertStoreU_LoadPemFileW(m_pObj, pemPath) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_LoadPemFileW(m_pObj, pemPath) != 0;
         }
 
 
@@ -389,8 +381,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool LoadPemStr(string pemString)
         {
-			bool ret = CertStore.CkCertStoreU_LoadPemStrW(m_pObj, pemString) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_LoadPemStrW(m_pObj, pemString) != 0;
         }
 
 
@@ -401,8 +392,7 @@ using System.Runtime.InteropServices;
         {
 			// A null bd becomes a zero handle and the password is passed through unchanged; a
 			// wrong password gives false, not an exception.
-			bool ret = CertStore.CkCertStoreU_LoadPfxBdW(m_pObj, (bd == null) ? IntPtr.Zero : bd.getImpl(), password) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_LoadPfxBdW(m_pObj, (bd == null) ? IntPtr.Zero : bd.getImpl(), password) != 0;
         }
 
 
@@ -411,8 +401,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool LoadPfxFile(string pfxFilename, string password)
         {
-			bool ret = CertStore.CkCertStoreU_LoadPfxFileW(m_pObj, pfxFilename, password) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_LoadPfxFileW(m_pObj, pfxFilename, password) != 0;
         }
 
 
@@ -423,8 +412,7 @@ using System.Runtime.InteropServices;
         {
 			// readOnly is converted to 1 or 0 for the native call; the same conversion is used by
 			// every Open method that takes it.
-			bool ret = CertStore.CkCertStoreU_OpenCurrentUserStoreW(m_pObj, (readOnly == true) ? 1 : 0) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_OpenCurrentUserStoreW(m_pObj, (readOnly == true) ? 1 : 0) != 0;
         }
 
 
@@ -433,8 +421,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool OpenFileStore(string filename, bool readOnly)
         {
-			bool ret = CertStore.CkCertStoreU_OpenFileStoreW(m_pObj, filename, (readOnly == true) ? 1 : 0) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_OpenFileStoreW(m_pObj, filename, (readOnly == true) ? 1 : 0) != 0;
         }
 
 
@@ -443,8 +430,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public bool OpenLocalSystemStore(bool readOnly)
         {
-			bool ret = CertStore.CkCertStoreU_OpenLocalSystemStoreW(m_pObj, (readOnly == true) ? 1 : 0) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_OpenLocalSystemStoreW(m_pObj, (readOnly == true) ? 1 : 0) != 0;
         }
 
 
@@ -455,8 +441,7 @@ using System.Runtime.InteropServices;
         {
 			// Opening with readOnly set to true leaves the store unable to accept AddCertificate
 			// calls.
-			bool ret = CertStore.CkCertStoreU_OpenRegistryStoreW(m_pObj, regRoot, regPath, (readOnly == true) ? 1 : 0) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_OpenRegistryStoreW(m_pObj, regRoot, regPath, (readOnly == true) ? 1 : 0) != 0;
         }
 
 
@@ -467,8 +452,7 @@ using System.Runtime.InteropServices;
         {
 			// The csp string is passed through unchanged, and its meaning is left to the native
 			// layer.
-			bool ret = CertStore.CkCertStoreU_OpenSmartcardW(m_pObj, csp) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_OpenSmartcardW(m_pObj, csp) != 0;
         }
 
 
@@ -479,8 +463,7 @@ using System.Runtime.InteropServices;
         {
 			// Location and name are passed through as strings; an unknown combination is reported
 			// only by a false result.
-			bool ret = CertStore.CkCertStoreU_OpenWindowsStoreW(m_pObj, storeLocation, storeName, (readOnly == true) ? 1 : 0) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_OpenWindowsStoreW(m_pObj, storeLocation, storeName, (readOnly == true) ? 1 : 0) != 0;
         }
 
 
@@ -491,8 +474,7 @@ using System.Runtime.InteropServices;
         {
 			// Null cert becomes a zero handle; as with the other methods, failure is reported only
 			// through the returned bool and LastErrorText.
-			bool ret = CertStore.CkCertStoreU_RemoveCertificateW(m_pObj, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
-			return ret;
+			return CertStore.CkCertStoreU_RemoveCertificateW(m_pObj, (cert == null) ? IntPtr.Zero : cert.getImpl()) != 0;
         }
 
 

@@ -358,8 +358,7 @@ public class Charset : CkObject, IDisposable
 			{
 			// Zero means the name has no code page. Callers must check for 0 rather than expect an
 			// exception.
-			int retval = CkCharsetU_CharsetToCodePageW(m_pObj, charsetName);
-			return retval;
+			return CkCharsetU_CharsetToCodePageW(m_pObj, charsetName);
 			}
 
 		/// <summary>

@@ -323,8 +323,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
             // null handle instead of throwing in the wrapper. Every method that takes a wrapper
             // object does the same. The native int result is turned into bool, with nonzero
             // meaning success.
-            bool retval = CkCompressionU_CompressBdW(m_pObj,(bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_CompressBdW(m_pObj,(bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
         }
 
         // method CompressBdAsync
@@ -342,8 +341,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         public bool CompressBd2(Chilkat.BinData bdIn, Chilkat.BinData bdOut) {
             // bdIn and bdOut are separate handles. The wrapper does not stop the same BinData from
             // being passed as both.
-            bool retval = CkCompressionU_CompressBd2W(m_pObj,(bdIn == null) ? System.IntPtr.Zero : bdIn.getImpl(),(bdOut == null) ? System.IntPtr.Zero : bdOut.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_CompressBd2W(m_pObj,(bdIn == null) ? System.IntPtr.Zero : bdIn.getImpl(),(bdOut == null) ? System.IntPtr.Zero : bdOut.getImpl()) != 0;
         }
 
         // method CompressBd2Async
@@ -358,8 +356,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         public bool CompressEncryptFile(Chilkat.JsonObject cryptParams, string srcPath, string destPath) {
             // cryptParams is passed as a JsonObject handle. A null JsonObject is sent as a null
             // handle, and any rejection of it comes from the native side.
-            bool retval = CkCompressionU_CompressEncryptFileW(m_pObj,(cryptParams == null) ? System.IntPtr.Zero : cryptParams.getImpl(),srcPath,destPath) != 0;
-            return retval;
+            return CkCompressionU_CompressEncryptFileW(m_pObj,(cryptParams == null) ? System.IntPtr.Zero : cryptParams.getImpl(),srcPath,destPath) != 0;
         }
 
         // method CompressEncryptFileAsync
@@ -374,8 +371,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         public bool CompressFile(string srcPath, string destPath) {
             // Paths are marshalled as UTF-16 strings. The wrapper does no path checking of its
             // own.
-            bool retval = CkCompressionU_CompressFileW(m_pObj,srcPath,destPath) != 0;
-            return retval;
+            return CkCompressionU_CompressFileW(m_pObj,srcPath,destPath) != 0;
         }
 
         // method CompressFileAsync
@@ -390,8 +386,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         public bool CompressSb(Chilkat.StringBuilder sb, Chilkat.BinData binData) {
             // Reads the text from sb and writes the compressed bytes into binData. The argument
             // order is the reverse of DecompressSb.
-            bool retval = CkCompressionU_CompressSbW(m_pObj,(sb == null) ? System.IntPtr.Zero : sb.getImpl(),(binData == null) ? System.IntPtr.Zero : binData.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_CompressSbW(m_pObj,(sb == null) ? System.IntPtr.Zero : sb.getImpl(),(binData == null) ? System.IntPtr.Zero : binData.getImpl()) != 0;
         }
 
         // method CompressSbAsync
@@ -404,8 +399,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         // method CompressStr
 
         public bool CompressStr(string str, Chilkat.BinData bd) {
-            bool retval = CkCompressionU_CompressStrW(m_pObj,str,(bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_CompressStrW(m_pObj,str,(bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
         }
 
         // method CompressStrAsync
@@ -419,8 +413,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
 
         public bool CompressStream(Chilkat.Stream strm) {
             // Works on a Chilkat.Stream handle, not a System.IO.Stream.
-            bool retval = CkCompressionU_CompressStreamW(m_pObj,(strm == null) ? System.IntPtr.Zero : strm.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_CompressStreamW(m_pObj,(strm == null) ? System.IntPtr.Zero : strm.getImpl()) != 0;
         }
 
         // method CompressStreamAsync
@@ -468,8 +461,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         // method DecompressBd
 
         public bool DecompressBd(Chilkat.BinData bd) {
-            bool retval = CkCompressionU_DecompressBdW(m_pObj,(bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_DecompressBdW(m_pObj,(bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
         }
 
         // method DecompressBdAsync
@@ -482,8 +474,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         // method DecompressBd2
 
         public bool DecompressBd2(Chilkat.BinData bdIn, Chilkat.BinData bdOut) {
-            bool retval = CkCompressionU_DecompressBd2W(m_pObj,(bdIn == null) ? System.IntPtr.Zero : bdIn.getImpl(),(bdOut == null) ? System.IntPtr.Zero : bdOut.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_DecompressBd2W(m_pObj,(bdIn == null) ? System.IntPtr.Zero : bdIn.getImpl(),(bdOut == null) ? System.IntPtr.Zero : bdOut.getImpl()) != 0;
         }
 
         // method DecompressBd2Async
@@ -513,8 +504,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         // method DecompressFile
 
         public bool DecompressFile(string srcPath, string destPath) {
-            bool retval = CkCompressionU_DecompressFileW(m_pObj,srcPath,destPath) != 0;
-            return retval;
+            return CkCompressionU_DecompressFileW(m_pObj,srcPath,destPath) != 0;
         }
 
         // method DecompressFileAsync
@@ -529,8 +519,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         public bool DecompressSb(Chilkat.BinData binData, Chilkat.StringBuilder sb) {
             // Takes the compressed data from binData and writes the text into sb, the reverse
             // argument order of CompressSb.
-            bool retval = CkCompressionU_DecompressSbW(m_pObj,(binData == null) ? System.IntPtr.Zero : binData.getImpl(),(sb == null) ? System.IntPtr.Zero : sb.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_DecompressSbW(m_pObj,(binData == null) ? System.IntPtr.Zero : binData.getImpl(),(sb == null) ? System.IntPtr.Zero : sb.getImpl()) != 0;
         }
 
         // method DecompressSbAsync
@@ -543,8 +532,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         // method DecompressStream
 
         public bool DecompressStream(Chilkat.Stream strm) {
-            bool retval = CkCompressionU_DecompressStreamW(m_pObj,(strm == null) ? System.IntPtr.Zero : strm.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_DecompressStreamW(m_pObj,(strm == null) ? System.IntPtr.Zero : strm.getImpl()) != 0;
         }
 
         // method DecompressStreamAsync
@@ -573,8 +561,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         // method DecryptDecompressFile
 
         public bool DecryptDecompressFile(Chilkat.JsonObject cryptParams, string srcPath, string destPath) {
-            bool retval = CkCompressionU_DecryptDecompressFileW(m_pObj,(cryptParams == null) ? System.IntPtr.Zero : cryptParams.getImpl(),srcPath,destPath) != 0;
-            return retval;
+            return CkCompressionU_DecryptDecompressFileW(m_pObj,(cryptParams == null) ? System.IntPtr.Zero : cryptParams.getImpl(),srcPath,destPath) != 0;
         }
 
         // method DecryptDecompressFileAsync
@@ -667,8 +654,7 @@ int pctDone, [MarshalAsAttribute(UnmanagedType.Bool)] out bool abort);
         public bool LoadTaskCaller(Chilkat.Task task) {
             // Points this object at the given task's caller state. A null task is sent as a null
             // handle.
-            bool retval = CkCompressionU_LoadTaskCallerW(m_pObj,(task == null) ? System.IntPtr.Zero : task.getImpl()) != 0;
-            return retval;
+            return CkCompressionU_LoadTaskCallerW(m_pObj,(task == null) ? System.IntPtr.Zero : task.getImpl()) != 0;
         }
 
         // method MoreCompressString

@@ -471,8 +471,7 @@ namespace Chilkat {
             // rather than throwing here. The native int result is read as true for any nonzero
             // value. The same null-to-zero mapping is used by every method below that takes a
             // wrapper object.
-            bool retval = CkDkimU_DkimSignW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
-            return retval;
+            return CkDkimU_DkimSignW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
         }
 
 
@@ -487,8 +486,7 @@ namespace Chilkat {
             // sigIndex is passed through unchanged, with no range check on the managed side. The
             // count of signatures that can be indexed comes from NumDkimSigs on the same MIME
             // data.
-            bool retval = CkDkimU_DkimVerifyW(m_pObj, sigIndex, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
-            return retval;
+            return CkDkimU_DkimVerifyW(m_pObj, sigIndex, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
         }
 
 
@@ -499,8 +497,7 @@ namespace Chilkat {
         /// <returns>true for success, false for failure.</returns>
         public bool DomainKeySign(Chilkat.BinData mimeData)
         {
-            bool retval = CkDkimU_DomainKeySignW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
-            return retval;
+            return CkDkimU_DomainKeySignW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
         }
 
 
@@ -514,8 +511,7 @@ namespace Chilkat {
         {
             // sigIndex is passed through without checking. NumDomainKeySigs on the same MIME data
             // gives the count of DomainKey signatures available to index.
-            bool retval = CkDkimU_DomainKeyVerifyW(m_pObj, sigIndex, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
-            return retval;
+            return CkDkimU_DomainKeyVerifyW(m_pObj, sigIndex, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
         }
 
 
@@ -531,8 +527,7 @@ namespace Chilkat {
             // All three strings are passed as UTF-16. A null argument is marshalled as a null
             // pointer, not as an empty string. The key is cached under the given selector and
             // domain, per the description.
-            bool retval = CkDkimU_LoadPublicKeyW(m_pObj, selector, domain, publicKey) != 0;
-            return retval;
+            return CkDkimU_LoadPublicKeyW(m_pObj, selector, domain, publicKey) != 0;
         }
 
 
@@ -547,8 +542,7 @@ namespace Chilkat {
         {
             // Only the path crosses to native code, and the file is read on the native side, not
             // by managed code.
-            bool retval = CkDkimU_LoadPublicKeyFileW(m_pObj, selector, domain, publicKeyFilepath) != 0;
-            return retval;
+            return CkDkimU_LoadPublicKeyFileW(m_pObj, selector, domain, publicKeyFilepath) != 0;
         }
 
 
@@ -561,8 +555,7 @@ namespace Chilkat {
         {
             // Passing null hands the native side a zero handle instead of a Task handle. Only the
             // handle crosses, so the Task wrapper keeps ownership of its own native object.
-            bool retval = CkDkimU_LoadTaskCallerW(m_pObj, task == null ? System.IntPtr.Zero : task.getImpl()) != 0;
-            return retval;
+            return CkDkimU_LoadTaskCallerW(m_pObj, task == null ? System.IntPtr.Zero : task.getImpl()) != 0;
         }
 
 
@@ -575,8 +568,7 @@ namespace Chilkat {
         {
             // Returns the native count unchanged. A null mimeData reaches the native call as a
             // zero handle.
-            int retval = CkDkimU_NumDkimSigsW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl());
-            return retval;
+            return CkDkimU_NumDkimSigsW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl());
         }
 
 
@@ -589,8 +581,7 @@ namespace Chilkat {
         {
             // Returns the native count unchanged, and a null mimeData is passed as a zero handle.
             // Valid indices for DomainKeyVerify are taken from this count.
-            int retval = CkDkimU_NumDomainKeySigsW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl());
-            return retval;
+            return CkDkimU_NumDomainKeySigsW(m_pObj, (mimeData == null) ? System.IntPtr.Zero : mimeData.getImpl());
         }
 
 
@@ -604,8 +595,7 @@ namespace Chilkat {
         {
             // The synchronous form returns only success or failure. Failure details can be read
             // from LastErrorText afterwards.
-            bool retval = CkDkimU_PrefetchPublicKeyW(m_pObj, selector, domain) != 0;
-            return retval;
+            return CkDkimU_PrefetchPublicKeyW(m_pObj, selector, domain) != 0;
         }
 
         /// <summary>
@@ -633,8 +623,7 @@ namespace Chilkat {
         {
             // Only the private key's native handle is passed, so the PrivateKey wrapper keeps
             // ownership of its native object. A null key is sent as a zero handle.
-            bool retval = CkDkimU_SetDkimPrivateKeyW(m_pObj, (privateKey == null) ? System.IntPtr.Zero : privateKey.getImpl()) != 0;
-            return retval;
+            return CkDkimU_SetDkimPrivateKeyW(m_pObj, (privateKey == null) ? System.IntPtr.Zero : privateKey.getImpl()) != 0;
         }
 
 
@@ -647,8 +636,7 @@ namespace Chilkat {
         {
             // The DomainKey key is set through its own native call, separate from the DKIM key.
             // Setting one does not set the other.
-            bool retval = CkDkimU_SetDomainKeyPrivateKeyW(m_pObj, (privateKey == null) ? System.IntPtr.Zero : privateKey.getImpl()) != 0;
-            return retval;
+            return CkDkimU_SetDomainKeyPrivateKeyW(m_pObj, (privateKey == null) ? System.IntPtr.Zero : privateKey.getImpl()) != 0;
         }
 
 

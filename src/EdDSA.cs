@@ -225,8 +225,7 @@ namespace Chilkat {
 			// ckFromUni, and the encoding name is passed through unchanged.
 			IntPtr objHandle = CkEdDSAU_sharedSecretENCW(m_pObj, (privkey == null) ? IntPtr.Zero : privkey.getImpl(), (pubkey == null) ? IntPtr.Zero : pubkey.getImpl(), encoding);
 
-			string retval = ckFromUni(objHandle);
-			return retval;
+			return ckFromUni(objHandle);
 		}
 
 		/// <summary>
@@ -239,8 +238,7 @@ namespace Chilkat {
 			// signature changes.
 			IntPtr objHandle = CkEdDSAU_signBdENCW(m_pObj, (bd == null) ? IntPtr.Zero : bd.getImpl(), encoding, (privkey == null) ? IntPtr.Zero : privkey.getImpl());
 
-			string retval = ckFromUni(objHandle);
-			return retval;
+			return ckFromUni(objHandle);
 		}
 
 		/// <summary>

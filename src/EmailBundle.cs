@@ -170,8 +170,7 @@ namespace Chilkat
 			// native side decides the result.
 			IntPtr eme = (email == null) ? IntPtr.Zero : email.getImpl();
 			// Native functions report success as an int; any nonzero value counts as true.
-			bool retVal = CkEmailBundleU_AddEmailW(m_pObj, eme) != 0;
-			return retVal;
+			return CkEmailBundleU_AddEmailW(m_pObj, eme) != 0;
 		}
 
 		// method: Clear
@@ -184,8 +183,7 @@ namespace Chilkat
 		public bool EmailAt(int index, Chilkat.Email email)
 		{
 			IntPtr eme = (email == null) ? IntPtr.Zero : email.getImpl();
-			bool retVal = CkEmailBundleU_EmailAtW(m_pObj, index, eme) != 0;
-			return retVal;
+			return CkEmailBundleU_EmailAtW(m_pObj, index, eme) != 0;
 		}
 
 		// method: FindByHeader
@@ -212,8 +210,7 @@ namespace Chilkat
 			// Each argument maps independently: null becomes IntPtr.Zero.
 			IntPtr js = (json == null) ? IntPtr.Zero : json.getImpl();
 			IntPtr eme = (email == null) ? IntPtr.Zero : email.getImpl();
-			bool retVal = CkEmailBundleU_FindEmailW(m_pObj, js, eme) != 0;
-			return retVal;
+			return CkEmailBundleU_FindEmailW(m_pObj, js, eme) != 0;
 		}
 
 		// method: GetEmail
@@ -260,44 +257,38 @@ namespace Chilkat
 		public bool LoadTaskResult(Chilkat.Task task)
 		{
 			IntPtr tas = (task == null) ? IntPtr.Zero : task.getImpl();
-			bool retVal = CkEmailBundleU_LoadTaskResultW(m_pObj, tas) != 0;
-			return retVal;
+			return CkEmailBundleU_LoadTaskResultW(m_pObj, tas) != 0;
 		}
 
 		// method: LoadXml
 		public bool LoadXml(string path)
 		{
-			bool retVal = CkEmailBundleU_LoadXmlW(m_pObj, path) != 0;
-			return retVal;
+			return CkEmailBundleU_LoadXmlW(m_pObj, path) != 0;
 		}
 
 		// method: LoadXmlString
 		public bool LoadXmlString(string xmlStr)
 		{
-			bool retVal = CkEmailBundleU_LoadXmlStringW(m_pObj, xmlStr) != 0;
-			return retVal;
+			return CkEmailBundleU_LoadXmlStringW(m_pObj, xmlStr) != 0;
 		}
 
 		// method: RemoveEmail
 		public bool RemoveEmail(Chilkat.Email email)
 		{
 			IntPtr eme = (email == null) ? IntPtr.Zero : email.getImpl();
-			bool retVal = CkEmailBundleU_RemoveEmailW(m_pObj, eme) != 0;
-			return retVal;
+			return CkEmailBundleU_RemoveEmailW(m_pObj, eme) != 0;
 		}
 
 		// method: RemoveEmailByIndex
 		public bool RemoveEmailByIndex(int index)
 		{
-			bool retVal = CkEmailBundleU_RemoveEmailByIndexW(m_pObj, index) != 0;
-			return retVal;
+			return CkEmailBundleU_RemoveEmailByIndexW(m_pObj, index) != 0;
 		}
 
 		// method: SaveXml
 		public bool SaveXml(string path)
 		{
-			bool retVal = CkEmailBundleU_SaveXmlW(m_pObj, path) != 0;
-			return retVal;
+			return CkEmailBundleU_SaveXmlW(m_pObj, path) != 0;
 		}
 
 		// method: SortByDate

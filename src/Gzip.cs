@@ -583,8 +583,7 @@ namespace Chilkat {
 			// than the returned text.
 			IntPtr strRetval = CkGzipU_compressStringENCW(this.m_pObj, inStr, charset, encoding);
 
-			string str = ckFromUni(strRetval);
-			return str;
+			return ckFromUni(strRetval);
 		}
 
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode, EntryPoint="CkGzipU_CompressStringToFileW")]
@@ -640,8 +639,7 @@ namespace Chilkat {
 		{
 			IntPtr strRetval = CkGzipU_deflateStringENCW(this.m_pObj, inString, charsetName, outputEncoding);
 
-			string str = ckFromUni(strRetval);
-			return str;
+			return ckFromUni(strRetval);
 		}
 
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode, EntryPoint="CkGzipU_encodeW")]
@@ -731,8 +729,7 @@ namespace Chilkat {
 		{
 			IntPtr strRetval = CkGzipU_inflateStringENCW(this.m_pObj, inString, convertFromCharset, inputEncoding);
 
-			string str = ckFromUni(strRetval);
-			return str;
+			return ckFromUni(strRetval);
 		}
 
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode, EntryPoint="CkGzipU_IsGzipW")]
@@ -951,8 +948,7 @@ namespace Chilkat {
 		{
 			IntPtr strRetval = CkGzipU_uncompressFileToStringW(this.m_pObj, srcPath, charset);
 
-			string str = ckFromUni(strRetval);
-			return str;
+			return ckFromUni(strRetval);
 		}
 
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode, EntryPoint="CkGzipU_UncompressFileToStringAsyncW")]
@@ -1002,8 +998,7 @@ namespace Chilkat {
 		{
 			IntPtr strRetval = CkGzipU_uncompressStringENCW(this.m_pObj, inStr, charset, encoding);
 
-			string str = ckFromUni(strRetval);
-			return str;
+			return ckFromUni(strRetval);
 		}
 
 		[DllImport("chilkatDnNative", CharSet = CharSet.Unicode, EntryPoint="CkGzipU_UnTarGzW")]
@@ -1047,8 +1042,7 @@ namespace Chilkat {
 		{
 			IntPtr strRetval = CkGzipU_xfdlToXmlW(this.m_pObj, xfldData);
 
-			string str = ckFromUni(strRetval);
-			return str;
+			return ckFromUni(strRetval);
 		}
 	}
 }

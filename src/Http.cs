@@ -1755,8 +1755,7 @@ public class Http : CkObject
         public Boolean CloseAllConnections(){
             // The native Int32 result is turned into a bool: 0 is false and any other value is
             // true.
-            Boolean retval = CkHttpU_CloseAllConnectionsW(m_pObj) != 0;
-            return retval;
+            return CkHttpU_CloseAllConnectionsW(m_pObj) != 0;
         }
         /// <summary>
         /// Every *Async method follows the same pattern. It returns null when the native side could
@@ -1772,23 +1771,20 @@ public class Http : CkObject
         public Boolean CreateOcspRequest(JsonObject requestDetails, BinData ocspRequest){
             // Null object arguments are passed as IntPtr.Zero rather than throwing. How a zero
             // handle is handled is left to the native call.
-            Boolean retval = CkHttpU_CreateOcspRequestW(m_pObj, requestDetails == null ? IntPtr.Zero : requestDetails.getImpl(), ocspRequest == null ? IntPtr.Zero : ocspRequest.getImpl()) != 0;
-            return retval;
+            return CkHttpU_CreateOcspRequestW(m_pObj, requestDetails == null ? IntPtr.Zero : requestDetails.getImpl(), ocspRequest == null ? IntPtr.Zero : ocspRequest.getImpl()) != 0;
         }
         /// <summary>
         /// Both bool flags are sent as 1 or 0. The result is written into timestampToken, so it
         /// must be a live BinData and not null.
         /// </summary>
         public Boolean CreateTimestampRequest(string hashAlg, string hashVal, string reqPolicyOid, Boolean addNonce, Boolean reqTsaCert, BinData timestampToken){
-            Boolean retval = CkHttpU_CreateTimestampRequestW(m_pObj, hashAlg, hashVal, reqPolicyOid, (addNonce ? 1 : 0), (reqTsaCert ? 1 : 0), timestampToken == null ? IntPtr.Zero : timestampToken.getImpl()) != 0;
-            return retval;
+            return CkHttpU_CreateTimestampRequestW(m_pObj, hashAlg, hashVal, reqPolicyOid, (addNonce ? 1 : 0), (reqTsaCert ? 1 : 0), timestampToken == null ? IntPtr.Zero : timestampToken.getImpl()) != 0;
         }
         public void DnsCacheClear(){
             CkHttpU_DnsCacheClearW(m_pObj);
         }
         public Boolean Download(string url, string localFilePath){
-            Boolean retval = CkHttpU_DownloadW(m_pObj, url, localFilePath) != 0;
-            return retval;
+            return CkHttpU_DownloadW(m_pObj, url, localFilePath) != 0;
         }
         // Begins an asynchronous call to Download.
         public Task DownloadAsync(string url, string localFilePath){
@@ -1799,8 +1795,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean DownloadAppend(string url, string appendToPath){
-            Boolean retval = CkHttpU_DownloadAppendW(m_pObj, url, appendToPath) != 0;
-            return retval;
+            return CkHttpU_DownloadAppendW(m_pObj, url, appendToPath) != 0;
         }
         // Begins an asynchronous call to DownloadAppend.
         public Task DownloadAppendAsync(string url, string appendToPath){
@@ -1811,8 +1806,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean DownloadBd(string url, BinData binData){
-            Boolean retval = CkHttpU_DownloadBdW(m_pObj, url, binData == null ? IntPtr.Zero : binData.getImpl()) != 0;
-            return retval;
+            return CkHttpU_DownloadBdW(m_pObj, url, binData == null ? IntPtr.Zero : binData.getImpl()) != 0;
         }
         // Begins an asynchronous call to DownloadBd.
         public Task DownloadBdAsync(string url, BinData binData){
@@ -1826,8 +1820,7 @@ public class Http : CkObject
             // ckFromUni converts the native string pointer; the native side returns a pointer, not
             // a managed string.
             IntPtr resultPtr = CkHttpU_downloadHashW(m_pObj, url, hashAlgorithm, encoding);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to DownloadHash.
         public Task DownloadHashAsync(string url, string hashAlgorithm, string encoding){
@@ -1838,8 +1831,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean DownloadSb(string url, string charset, StringBuilder sb){
-            Boolean retval = CkHttpU_DownloadSbW(m_pObj, url, charset, sb == null ? IntPtr.Zero : sb.getImpl()) != 0;
-            return retval;
+            return CkHttpU_DownloadSbW(m_pObj, url, charset, sb == null ? IntPtr.Zero : sb.getImpl()) != 0;
         }
         // Begins an asynchronous call to DownloadSb.
         public Task DownloadSbAsync(string url, string charset, StringBuilder sb){
@@ -1851,16 +1843,14 @@ public class Http : CkObject
         }
         public string ExtractMetaRefreshUrl(string htmlContent){
             IntPtr resultPtr = CkHttpU_extractMetaRefreshUrlW(m_pObj, htmlContent);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         /// <summary>
         /// numSec is passed unchanged as a 32-bit count of seconds.
         /// </summary>
         public string G_SvcOauthAccessToken(string iss, string scope, string subEmail, int numSec, Cert cert){
             IntPtr resultPtr = CkHttpU_g_SvcOauthAccessTokenW(m_pObj, iss, scope, subEmail, numSec, cert == null ? IntPtr.Zero : cert.getImpl());
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to G_SvcOauthAccessToken.
         public Task G_SvcOauthAccessTokenAsync(string iss, string scope, string subEmail, int numSec, Cert cert){
@@ -1872,8 +1862,7 @@ public class Http : CkObject
         }
         public string G_SvcOauthAccessToken2(Hashtable claimParams, int numSec, Cert cert){
             IntPtr resultPtr = CkHttpU_g_SvcOauthAccessToken2W(m_pObj, claimParams == null ? IntPtr.Zero : claimParams.getImpl(), numSec, cert == null ? IntPtr.Zero : cert.getImpl());
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to G_SvcOauthAccessToken2.
         public Task G_SvcOauthAccessToken2Async(Hashtable claimParams, int numSec, Cert cert){
@@ -1885,23 +1874,19 @@ public class Http : CkObject
         }
         public string GenTimeStamp(){
             IntPtr resultPtr = CkHttpU_genTimeStampW(m_pObj);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public string GetCacheRoot(int index){
             IntPtr resultPtr = CkHttpU_getCacheRootW(m_pObj, index);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public string GetCookieXml(string domain){
             IntPtr resultPtr = CkHttpU_getCookieXmlW(m_pObj, domain);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public string GetDomain(string url){
             IntPtr resultPtr = CkHttpU_getDomainW(m_pObj, url);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         /// <summary>
         /// Returns null when the native call gives a zero handle. Otherwise a new HttpResponse
@@ -1931,12 +1916,10 @@ public class Http : CkObject
         }
         public string GetRequestHeader(string name){
             IntPtr resultPtr = CkHttpU_getRequestHeaderW(m_pObj, name);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public Boolean GetServerCert(string domain, int port, Cert cert){
-            Boolean retval = CkHttpU_GetServerCertW(m_pObj, domain, port, cert == null ? IntPtr.Zero : cert.getImpl()) != 0;
-            return retval;
+            return CkHttpU_GetServerCertW(m_pObj, domain, port, cert == null ? IntPtr.Zero : cert.getImpl()) != 0;
         }
         // Begins an asynchronous call to GetServerCert.
         public Task GetServerCertAsync(string domain, int port, Cert cert){
@@ -1967,20 +1950,17 @@ public class Http : CkObject
         }
         public string GetUrlPath(string url){
             IntPtr resultPtr = CkHttpU_getUrlPathW(m_pObj, url);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public Boolean HasRequestHeader(string name){
-            Boolean retval = CkHttpU_HasRequestHeaderW(m_pObj, name) != 0;
-            return retval;
+            return CkHttpU_HasRequestHeaderW(m_pObj, name) != 0;
         }
         /// <summary>
         /// The response is written into the caller's HttpResponse, so a reused response object is
         /// overwritten by each call.
         /// </summary>
         public Boolean HttpBd(string verb, string url, BinData bd, string contentType, HttpResponse response){
-            Boolean retval = CkHttpU_HttpBdW(m_pObj, verb, url, bd == null ? IntPtr.Zero : bd.getImpl(), contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpBdW(m_pObj, verb, url, bd == null ? IntPtr.Zero : bd.getImpl(), contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpBd.
         public Task HttpBdAsync(string verb, string url, BinData bd, string contentType, HttpResponse response){
@@ -1991,8 +1971,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean HttpFile(string verb, string url, string localFilePath, string contentType, HttpResponse response){
-            Boolean retval = CkHttpU_HttpFileW(m_pObj, verb, url, localFilePath, contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpFileW(m_pObj, verb, url, localFilePath, contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpFile.
         public Task HttpFileAsync(string verb, string url, string localFilePath, string contentType, HttpResponse response){
@@ -2003,8 +1982,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean HttpJson(string verb, string url, JsonObject json, string contentType, HttpResponse response){
-            Boolean retval = CkHttpU_HttpJsonW(m_pObj, verb, url, json == null ? IntPtr.Zero : json.getImpl(), contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpJsonW(m_pObj, verb, url, json == null ? IntPtr.Zero : json.getImpl(), contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpJson.
         public Task HttpJsonAsync(string verb, string url, JsonObject json, string contentType, HttpResponse response){
@@ -2015,8 +1993,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean HttpNoBody(string verb, string url, HttpResponse response){
-            Boolean retval = CkHttpU_HttpNoBodyW(m_pObj, verb, url, response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpNoBodyW(m_pObj, verb, url, response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpNoBody.
         public Task HttpNoBodyAsync(string verb, string url, HttpResponse response){
@@ -2027,8 +2004,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean HttpParams(string verb, string url, JsonObject json, HttpResponse response){
-            Boolean retval = CkHttpU_HttpParamsW(m_pObj, verb, url, json == null ? IntPtr.Zero : json.getImpl(), response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpParamsW(m_pObj, verb, url, json == null ? IntPtr.Zero : json.getImpl(), response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpParams.
         public Task HttpParamsAsync(string verb, string url, JsonObject json, HttpResponse response){
@@ -2039,8 +2015,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean HttpReq(string url, HttpRequest request, HttpResponse response){
-            Boolean retval = CkHttpU_HttpReqW(m_pObj, url, request == null ? IntPtr.Zero : request.getImpl(), response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpReqW(m_pObj, url, request == null ? IntPtr.Zero : request.getImpl(), response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpReq.
         public Task HttpReqAsync(string url, HttpRequest request, HttpResponse response){
@@ -2051,8 +2026,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean HttpSb(string verb, string url, StringBuilder sb, string charset, string contentType, HttpResponse response){
-            Boolean retval = CkHttpU_HttpSbW(m_pObj, verb, url, sb == null ? IntPtr.Zero : sb.getImpl(), charset, contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpSbW(m_pObj, verb, url, sb == null ? IntPtr.Zero : sb.getImpl(), charset, contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpSb.
         public Task HttpSbAsync(string verb, string url, StringBuilder sb, string charset, string contentType, HttpResponse response){
@@ -2066,8 +2040,7 @@ public class Http : CkObject
         /// ssl is sent as 1 or 0. domain and port are passed separately rather than as a URL.
         /// </summary>
         public Boolean HttpSReq(string domain, int port, Boolean ssl, HttpRequest request, HttpResponse response){
-            Boolean retval = CkHttpU_HttpSReqW(m_pObj, domain, port, (ssl ? 1 : 0), request == null ? IntPtr.Zero : request.getImpl(), response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpSReqW(m_pObj, domain, port, (ssl ? 1 : 0), request == null ? IntPtr.Zero : request.getImpl(), response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpSReq.
         public Task HttpSReqAsync(string domain, int port, Boolean ssl, HttpRequest request, HttpResponse response){
@@ -2078,8 +2051,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean HttpStr(string verb, string url, string bodyStr, string charset, string contentType, HttpResponse response){
-            Boolean retval = CkHttpU_HttpStrW(m_pObj, verb, url, bodyStr, charset, contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
-            return retval;
+            return CkHttpU_HttpStrW(m_pObj, verb, url, bodyStr, charset, contentType, response == null ? IntPtr.Zero : response.getImpl()) != 0;
         }
         // Begins an asynchronous call to HttpStr.
         public Task HttpStrAsync(string verb, string url, string bodyStr, string charset, string contentType, HttpResponse response){
@@ -2101,16 +2073,14 @@ public class Http : CkObject
         /// this object. A null task is sent as IntPtr.Zero.
         /// </summary>
         public Boolean LoadTaskCaller(Task task){
-            Boolean retval = CkHttpU_LoadTaskCallerW(m_pObj, task == null ? IntPtr.Zero : task.getImpl()) != 0;
-            return retval;
+            return CkHttpU_LoadTaskCallerW(m_pObj, task == null ? IntPtr.Zero : task.getImpl()) != 0;
         }
         /// <summary>
         /// Returns a raw native status code, not a bool. The code is passed through without
         /// translation.
         /// </summary>
         public int OcspCheck(string domain, int port){
-            int retval = CkHttpU_OcspCheckW(m_pObj, domain, port);
-            return retval;
+            return CkHttpU_OcspCheckW(m_pObj, domain, port);
         }
         // Begins an asynchronous call to OcspCheck.
         public Task OcspCheckAsync(string domain, int port){
@@ -2125,8 +2095,7 @@ public class Http : CkObject
         /// place.
         /// </summary>
         public int ParseOcspReply(BinData ocspReply, JsonObject replyData){
-            int retval = CkHttpU_ParseOcspReplyW(m_pObj, ocspReply == null ? IntPtr.Zero : ocspReply.getImpl(), replyData == null ? IntPtr.Zero : replyData.getImpl());
-            return retval;
+            return CkHttpU_ParseOcspReplyW(m_pObj, ocspReply == null ? IntPtr.Zero : ocspReply.getImpl(), replyData == null ? IntPtr.Zero : replyData.getImpl());
         }
         public HttpResponse PBinaryBd(string verb, string url, BinData data, string contentType, Boolean md5, Boolean gzip){
             IntPtr retPtr = CkHttpU_PBinaryBdW(m_pObj, verb, url, data == null ? IntPtr.Zero : data.getImpl(), contentType, (md5 ? 1 : 0), (gzip ? 1 : 0));
@@ -2265,8 +2234,7 @@ public class Http : CkObject
         }
         public string PutText(string url, string textData, string charset, string contentType, Boolean md5, Boolean gzip){
             IntPtr resultPtr = CkHttpU_putTextW(m_pObj, url, textData, charset, contentType, (md5 ? 1 : 0), (gzip ? 1 : 0));
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to PutText.
         public Task PutTextAsync(string url, string textData, string charset, string contentType, Boolean md5, Boolean gzip){
@@ -2278,8 +2246,7 @@ public class Http : CkObject
         }
         public string QuickDeleteStr(string url){
             IntPtr resultPtr = CkHttpU_quickDeleteStrW(m_pObj, url);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to QuickDeleteStr.
         public Task QuickDeleteStrAsync(string url){
@@ -2310,8 +2277,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean QuickGetBd(string url, BinData binData){
-            Boolean retval = CkHttpU_QuickGetBdW(m_pObj, url, binData == null ? IntPtr.Zero : binData.getImpl()) != 0;
-            return retval;
+            return CkHttpU_QuickGetBdW(m_pObj, url, binData == null ? IntPtr.Zero : binData.getImpl()) != 0;
         }
         // Begins an asynchronous call to QuickGetBd.
         public Task QuickGetBdAsync(string url, BinData binData){
@@ -2337,8 +2303,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean QuickGetSb(string url, StringBuilder sbContent){
-            Boolean retval = CkHttpU_QuickGetSbW(m_pObj, url, sbContent == null ? IntPtr.Zero : sbContent.getImpl()) != 0;
-            return retval;
+            return CkHttpU_QuickGetSbW(m_pObj, url, sbContent == null ? IntPtr.Zero : sbContent.getImpl()) != 0;
         }
         // Begins an asynchronous call to QuickGetSb.
         public Task QuickGetSbAsync(string url, StringBuilder sbContent){
@@ -2350,8 +2315,7 @@ public class Http : CkObject
         }
         public string QuickGetStr(string url){
             IntPtr resultPtr = CkHttpU_quickGetStrW(m_pObj, url);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to QuickGetStr.
         public Task QuickGetStrAsync(string url){
@@ -2363,8 +2327,7 @@ public class Http : CkObject
         }
         public string QuickPutStr(string url){
             IntPtr resultPtr = CkHttpU_quickPutStrW(m_pObj, url);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to QuickPutStr.
         public Task QuickPutStrAsync(string url){
@@ -2409,12 +2372,10 @@ public class Http : CkObject
         }
         public string RenderGet(string url){
             IntPtr resultPtr = CkHttpU_renderGetW(m_pObj, url);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public Boolean ResumeDownload(string url, string targetFilename){
-            Boolean retval = CkHttpU_ResumeDownloadW(m_pObj, url, targetFilename) != 0;
-            return retval;
+            return CkHttpU_ResumeDownloadW(m_pObj, url, targetFilename) != 0;
         }
         // Begins an asynchronous call to ResumeDownload.
         public Task ResumeDownloadAsync(string url, string targetFilename){
@@ -2425,8 +2386,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean ResumeDownloadBd(string url, BinData binData){
-            Boolean retval = CkHttpU_ResumeDownloadBdW(m_pObj, url, binData == null ? IntPtr.Zero : binData.getImpl()) != 0;
-            return retval;
+            return CkHttpU_ResumeDownloadBdW(m_pObj, url, binData == null ? IntPtr.Zero : binData.getImpl()) != 0;
         }
         // Begins an asynchronous call to ResumeDownloadBd.
         public Task ResumeDownloadBdAsync(string url, BinData binData){
@@ -2437,8 +2397,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_CreateBucket(string bucketPath){
-            Boolean retval = CkHttpU_S3_CreateBucketW(m_pObj, bucketPath) != 0;
-            return retval;
+            return CkHttpU_S3_CreateBucketW(m_pObj, bucketPath) != 0;
         }
         // Begins an asynchronous call to S3_CreateBucket.
         public Task S3_CreateBucketAsync(string bucketPath){
@@ -2449,8 +2408,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_DeleteBucket(string bucketPath){
-            Boolean retval = CkHttpU_S3_DeleteBucketW(m_pObj, bucketPath) != 0;
-            return retval;
+            return CkHttpU_S3_DeleteBucketW(m_pObj, bucketPath) != 0;
         }
         // Begins an asynchronous call to S3_DeleteBucket.
         public Task S3_DeleteBucketAsync(string bucketPath){
@@ -2476,8 +2434,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_DeleteObject(string bucketPath, string objectName){
-            Boolean retval = CkHttpU_S3_DeleteObjectW(m_pObj, bucketPath, objectName) != 0;
-            return retval;
+            return CkHttpU_S3_DeleteObjectW(m_pObj, bucketPath, objectName) != 0;
         }
         // Begins an asynchronous call to S3_DeleteObject.
         public Task S3_DeleteObjectAsync(string bucketPath, string objectName){
@@ -2488,8 +2445,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_DeleteObjects(string bucketName, StringTable objectNames, JsonObject jsonResponse){
-            Boolean retval = CkHttpU_S3_DeleteObjectsW(m_pObj, bucketName, objectNames == null ? IntPtr.Zero : objectNames.getImpl(), jsonResponse == null ? IntPtr.Zero : jsonResponse.getImpl()) != 0;
-            return retval;
+            return CkHttpU_S3_DeleteObjectsW(m_pObj, bucketName, objectNames == null ? IntPtr.Zero : objectNames.getImpl(), jsonResponse == null ? IntPtr.Zero : jsonResponse.getImpl()) != 0;
         }
         // Begins an asynchronous call to S3_DeleteObjects.
         public Task S3_DeleteObjectsAsync(string bucketName, StringTable objectNames, JsonObject jsonResponse){
@@ -2500,8 +2456,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_DownloadBd(string bucketPath, string objectName, BinData bd){
-            Boolean retval = CkHttpU_S3_DownloadBdW(m_pObj, bucketPath, objectName, bd == null ? IntPtr.Zero : bd.getImpl()) != 0;
-            return retval;
+            return CkHttpU_S3_DownloadBdW(m_pObj, bucketPath, objectName, bd == null ? IntPtr.Zero : bd.getImpl()) != 0;
         }
         // Begins an asynchronous call to S3_DownloadBd.
         public Task S3_DownloadBdAsync(string bucketPath, string objectName, BinData bd){
@@ -2529,8 +2484,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_DownloadFile(string bucketPath, string objectName, string localFilePath){
-            Boolean retval = CkHttpU_S3_DownloadFileW(m_pObj, bucketPath, objectName, localFilePath) != 0;
-            return retval;
+            return CkHttpU_S3_DownloadFileW(m_pObj, bucketPath, objectName, localFilePath) != 0;
         }
         // Begins an asynchronous call to S3_DownloadFile.
         public Task S3_DownloadFileAsync(string bucketPath, string objectName, string localFilePath){
@@ -2542,8 +2496,7 @@ public class Http : CkObject
         }
         public string S3_DownloadString(string bucketPath, string objectName, string charset){
             IntPtr resultPtr = CkHttpU_s3_DownloadStringW(m_pObj, bucketPath, objectName, charset);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to S3_DownloadString.
         public Task S3_DownloadStringAsync(string bucketPath, string objectName, string charset){
@@ -2558,8 +2511,7 @@ public class Http : CkObject
         /// and 1 as the native side defines them.
         /// </summary>
         public int S3_FileExists(string bucketPath, string objectName){
-            int retval = CkHttpU_S3_FileExistsW(m_pObj, bucketPath, objectName);
-            return retval;
+            return CkHttpU_S3_FileExistsW(m_pObj, bucketPath, objectName);
         }
         // Begins an asynchronous call to S3_FileExists.
         public Task S3_FileExistsAsync(string bucketPath, string objectName){
@@ -2572,8 +2524,7 @@ public class Http : CkObject
         public string S3_GenerateUrl(string bucket, string path, CkDateTime expire){
             // A null expire is passed as IntPtr.Zero.
             IntPtr resultPtr = CkHttpU_s3_GenerateUrlW(m_pObj, bucket, path, expire == null ? IntPtr.Zero : expire.getImpl());
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         /// <summary>
         /// numSecondsValid sets how long the generated URL stays valid, in seconds; for example
@@ -2581,18 +2532,15 @@ public class Http : CkObject
         /// </summary>
         public string S3_GenerateUrlV4(Boolean useHttps, string bucketName, string path, int numSecondsValid, string awsService){
             IntPtr resultPtr = CkHttpU_s3_GenerateUrlV4W(m_pObj, (useHttps ? 1 : 0), bucketName, path, numSecondsValid, awsService);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public string S3_GenPresignedUrl(string httpVerb, Boolean useHttps, string bucketName, string path, int numSecondsValid, string awsService){
             IntPtr resultPtr = CkHttpU_s3_GenPresignedUrlW(m_pObj, httpVerb, (useHttps ? 1 : 0), bucketName, path, numSecondsValid, awsService);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public string S3_ListBucketObjects(string bucketPath){
             IntPtr resultPtr = CkHttpU_s3_ListBucketObjectsW(m_pObj, bucketPath);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to S3_ListBucketObjects.
         public Task S3_ListBucketObjectsAsync(string bucketPath){
@@ -2604,8 +2552,7 @@ public class Http : CkObject
         }
         public string S3_ListBuckets(){
             IntPtr resultPtr = CkHttpU_s3_ListBucketsW(m_pObj);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to S3_ListBuckets.
         public Task S3_ListBucketsAsync(){
@@ -2616,8 +2563,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_UploadBd(BinData bd, string contentType, string bucketPath, string objectName){
-            Boolean retval = CkHttpU_S3_UploadBdW(m_pObj, bd == null ? IntPtr.Zero : bd.getImpl(), contentType, bucketPath, objectName) != 0;
-            return retval;
+            return CkHttpU_S3_UploadBdW(m_pObj, bd == null ? IntPtr.Zero : bd.getImpl(), contentType, bucketPath, objectName) != 0;
         }
         // Begins an asynchronous call to S3_UploadBd.
         public Task S3_UploadBdAsync(BinData bd, string contentType, string bucketPath, string objectName){
@@ -2656,8 +2602,7 @@ public class Http : CkObject
             return task;
         }
         public Boolean S3_UploadFile(string localFilePath, string contentType, string bucketPath, string objectName){
-            Boolean retval = CkHttpU_S3_UploadFileW(m_pObj, localFilePath, contentType, bucketPath, objectName) != 0;
-            return retval;
+            return CkHttpU_S3_UploadFileW(m_pObj, localFilePath, contentType, bucketPath, objectName) != 0;
         }
         // Begins an asynchronous call to S3_UploadFile.
         public Task S3_UploadFileAsync(string localFilePath, string contentType, string bucketPath, string objectName){
@@ -2668,8 +2613,7 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean S3_UploadString(string objectContent, string charset, string contentType, string bucketPath, string objectName){
-            Boolean retval = CkHttpU_S3_UploadStringW(m_pObj, objectContent, charset, contentType, bucketPath, objectName) != 0;
-            return retval;
+            return CkHttpU_S3_UploadStringW(m_pObj, objectContent, charset, contentType, bucketPath, objectName) != 0;
         }
         // Begins an asynchronous call to S3_UploadString.
         public Task S3_UploadStringAsync(string objectContent, string charset, string contentType, string bucketPath, string objectName){
@@ -2680,24 +2624,19 @@ public class Http : CkObject
             return new Task(retPtr);
         }
         public Boolean SetAuthPrivateKey(string publicKeyId, PrivateKey privKey){
-            Boolean retval = CkHttpU_SetAuthPrivateKeyW(m_pObj, publicKeyId, privKey == null ? IntPtr.Zero : privKey.getImpl()) != 0;
-            return retval;
+            return CkHttpU_SetAuthPrivateKeyW(m_pObj, publicKeyId, privKey == null ? IntPtr.Zero : privKey.getImpl()) != 0;
         }
         public Boolean SetAuthTokenSb(StringBuilder sb){
-            Boolean retval = CkHttpU_SetAuthTokenSbW(m_pObj, sb == null ? IntPtr.Zero : sb.getImpl()) != 0;
-            return retval;
+            return CkHttpU_SetAuthTokenSbW(m_pObj, sb == null ? IntPtr.Zero : sb.getImpl()) != 0;
         }
         public Boolean SetCookieXml(string domain, string cookieXml){
-            Boolean retval = CkHttpU_SetCookieXmlW(m_pObj, domain, cookieXml) != 0;
-            return retval;
+            return CkHttpU_SetCookieXmlW(m_pObj, domain, cookieXml) != 0;
         }
         public Boolean SetDPoPKey(PrivateKey privKey){
-            Boolean retval = CkHttpU_SetDPoPKeyW(m_pObj, privKey == null ? IntPtr.Zero : privKey.getImpl()) != 0;
-            return retval;
+            return CkHttpU_SetDPoPKeyW(m_pObj, privKey == null ? IntPtr.Zero : privKey.getImpl()) != 0;
         }
         public Boolean SetOAuthRsaKey(PrivateKey privKey){
-            Boolean retval = CkHttpU_SetOAuthRsaKeyW(m_pObj, privKey == null ? IntPtr.Zero : privKey.getImpl()) != 0;
-            return retval;
+            return CkHttpU_SetOAuthRsaKeyW(m_pObj, privKey == null ? IntPtr.Zero : privKey.getImpl()) != 0;
         }
         public void SetRequestHeader(string headerFieldName, string headerFieldValue){
             CkHttpU_SetRequestHeaderW(m_pObj, headerFieldName, headerFieldValue);
@@ -2707,31 +2646,25 @@ public class Http : CkObject
         /// is sent as IntPtr.Zero.
         /// </summary>
         public Boolean SetSecurePassword(SecureString password){
-            Boolean retval = CkHttpU_SetSecurePasswordW(m_pObj, password == null ? IntPtr.Zero : password.getImpl()) != 0;
-            return retval;
+            return CkHttpU_SetSecurePasswordW(m_pObj, password == null ? IntPtr.Zero : password.getImpl()) != 0;
         }
         public void SetSslCertRequirement(string reqName, string reqValue){
             CkHttpU_SetSslCertRequirementW(m_pObj, reqName, reqValue);
         }
         public Boolean SetSslClientCert(Cert cert){
-            Boolean retval = CkHttpU_SetSslClientCertW(m_pObj, cert == null ? IntPtr.Zero : cert.getImpl()) != 0;
-            return retval;
+            return CkHttpU_SetSslClientCertW(m_pObj, cert == null ? IntPtr.Zero : cert.getImpl()) != 0;
         }
         public Boolean SetSslClientCertPem(string pemDataOrPath, string pemPassword){
-            Boolean retVal = CkHttpU_SetSslClientCertPemW(m_pObj,pemDataOrPath,pemPassword) != 0;
-            return retVal;
+            return CkHttpU_SetSslClientCertPemW(m_pObj,pemDataOrPath,pemPassword) != 0;
         }
         public Boolean SetSslClientCertPfx(string pfxPath, string pfxPassword){
-            Boolean retVal = CkHttpU_SetSslClientCertPfxW(m_pObj,pfxPath,pfxPassword) != 0;
-            return retVal;
+            return CkHttpU_SetSslClientCertPfxW(m_pObj,pfxPath,pfxPassword) != 0;
         }
         public Boolean SetUrlVar(string name, string value){
-            Boolean retval = CkHttpU_SetUrlVarW(m_pObj, name, value) != 0;
-            return retval;
+            return CkHttpU_SetUrlVarW(m_pObj, name, value) != 0;
         }
         public Boolean SharePointOnlineAuth(string siteUrl, string username, SecureString password, JsonObject extraInfo){
-            Boolean retval = CkHttpU_SharePointOnlineAuthW(m_pObj, siteUrl, username, password == null ? IntPtr.Zero : password.getImpl(), extraInfo == null ? IntPtr.Zero : extraInfo.getImpl()) != 0;
-            return retval;
+            return CkHttpU_SharePointOnlineAuthW(m_pObj, siteUrl, username, password == null ? IntPtr.Zero : password.getImpl(), extraInfo == null ? IntPtr.Zero : extraInfo.getImpl()) != 0;
         }
         // Begins an asynchronous call to SharePointOnlineAuth.
         public Task SharePointOnlineAuthAsync(string siteUrl, string username, SecureString password, JsonObject extraInfo){
@@ -2768,25 +2701,21 @@ public class Http : CkObject
         }
         public string UrlDecode(string str){
             IntPtr resultPtr = CkHttpU_urlDecodeW(m_pObj, str);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         public string UrlEncode(string str){
             IntPtr resultPtr = CkHttpU_urlEncodeW(m_pObj, str);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         /// <summary>
         /// Returns the native integer result of the check, not a bool.
         /// </summary>
         public int VerifyTimestampReply(BinData timestampReply, Cert tsaCert){
-            int retval = CkHttpU_VerifyTimestampReplyW(m_pObj, timestampReply == null ? IntPtr.Zero : timestampReply.getImpl(), tsaCert == null ? IntPtr.Zero : tsaCert.getImpl());
-            return retval;
+            return CkHttpU_VerifyTimestampReplyW(m_pObj, timestampReply == null ? IntPtr.Zero : timestampReply.getImpl(), tsaCert == null ? IntPtr.Zero : tsaCert.getImpl());
         }
         public string XmlRpc(string urlEndpoint, string xmlIn){
             IntPtr resultPtr = CkHttpU_xmlRpcW(m_pObj, urlEndpoint, xmlIn);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to XmlRpc.
         public Task XmlRpcAsync(string urlEndpoint, string xmlIn){
@@ -2798,8 +2727,7 @@ public class Http : CkObject
         }
         public string XmlRpcPut(string urlEndpoint, string xmlIn){
             IntPtr resultPtr = CkHttpU_xmlRpcPutW(m_pObj, urlEndpoint, xmlIn);
-            string result = ckFromUni(resultPtr);
-            return result;
+            return ckFromUni(resultPtr);
         }
         // Begins an asynchronous call to XmlRpcPut.
         public Task XmlRpcPutAsync(string urlEndpoint, string xmlIn){

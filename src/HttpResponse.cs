@@ -335,28 +335,23 @@ namespace Chilkat {
 		/// to NumCookies minus 1. Out-of-range handling is left entirely to the native side.
 		/// </summary>
 		public string GetCookieDomain(int index) {
-			string str = ckFromUni(CkHttpResponseU_getCookieDomainW(m_pObj, index));
-			return str;
+			return ckFromUni(CkHttpResponseU_getCookieDomainW(m_pObj, index));
 		}
 
 		public string GetCookieExpiresStr(int index) {
-			string str = ckFromUni(CkHttpResponseU_getCookieExpiresStrW(m_pObj, index));
-			return str;
+			return ckFromUni(CkHttpResponseU_getCookieExpiresStrW(m_pObj, index));
 		}
 
 		public string GetCookieName(int index) {
-			string str = ckFromUni(CkHttpResponseU_getCookieNameW(m_pObj, index));
-			return str;
+			return ckFromUni(CkHttpResponseU_getCookieNameW(m_pObj, index));
 		}
 
 		public string GetCookiePath(int index) {
-			string str = ckFromUni(CkHttpResponseU_getCookiePathW(m_pObj, index));
-			return str;
+			return ckFromUni(CkHttpResponseU_getCookiePathW(m_pObj, index));
 		}
 
 		public string GetCookieValue(int index) {
-			string str = ckFromUni(CkHttpResponseU_getCookieValueW(m_pObj, index));
-			return str;
+			return ckFromUni(CkHttpResponseU_getCookieValueW(m_pObj, index));
 		}
 
 		/// <summary>
@@ -364,8 +359,7 @@ namespace Chilkat {
 		/// missing depends on the native call and on how ckFromUni converts the returned pointer.
 		/// </summary>
 		public string GetHeaderField(string fieldName) {
-			string str = ckFromUni(CkHttpResponseU_getHeaderFieldW(m_pObj, fieldName));
-			return str;
+			return ckFromUni(CkHttpResponseU_getHeaderFieldW(m_pObj, fieldName));
 		}
 
 		/// <summary>
@@ -373,8 +367,7 @@ namespace Chilkat {
 		/// lookup rules as GetHeaderField.
 		/// </summary>
 		public string GetHeaderFieldAttr(string fieldName, string attrName) {
-			string str = ckFromUni(CkHttpResponseU_getHeaderFieldAttrW(m_pObj, fieldName, attrName));
-			return str;
+			return ckFromUni(CkHttpResponseU_getHeaderFieldAttrW(m_pObj, fieldName, attrName));
 		}
 
 		/// <summary>
@@ -382,13 +375,11 @@ namespace Chilkat {
 		/// GetHeaderValue takes the same index, so one index gives a matching name and value pair.
 		/// </summary>
 		public string GetHeaderName(int index) {
-			string str = ckFromUni(CkHttpResponseU_getHeaderNameW(m_pObj, index));
-			return str;
+			return ckFromUni(CkHttpResponseU_getHeaderNameW(m_pObj, index));
 		}
 
 		public string GetHeaderValue(int index) {
-			string str = ckFromUni(CkHttpResponseU_getHeaderValueW(m_pObj, index));
-			return str;
+			return ckFromUni(CkHttpResponseU_getHeaderValueW(m_pObj, index));
 		}
 
 		/// <summary>
@@ -420,8 +411,7 @@ namespace Chilkat {
 		/// string is supplied by the caller and is not taken from this response.
 		/// </summary>
 		public string UrlEncParamValue(string encodedParamString, string paramName) {
-			string str = ckFromUni(CkHttpResponseU_urlEncParamValueW(m_pObj, encodedParamString, paramName));
-			return str;
+			return ckFromUni(CkHttpResponseU_urlEncParamValueW(m_pObj, encodedParamString, paramName));
 		}
 
 	}

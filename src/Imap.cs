@@ -1526,8 +1526,7 @@ public class Imap : Chilkat.CkObject
         // A null BinData is sent as IntPtr.Zero rather than throwing, so argument errors surface
         // as a false return from the native call. The same null-to-Zero mapping is used for every
         // object argument in this class.
-        bool retval = CkImapU_AddPfxSourceBdW(m_pObj, bd == null ? System.IntPtr.Zero : bd.getImpl(), password) != 0;
-        return retval;
+        return CkImapU_AddPfxSourceBdW(m_pObj, bd == null ? System.IntPtr.Zero : bd.getImpl(), password) != 0;
     }
     /// <summary>
     /// Adds a PFX file to the list of sources searched for certificates and private keys.
@@ -1535,8 +1534,7 @@ public class Imap : Chilkat.CkObject
     public bool AddPfxSourceFile(string pfxFilePath, string pfxPassword)
     {
         
-        bool retval = CkImapU_AddPfxSourceFileW(m_pObj, pfxFilePath, pfxPassword) != 0;
-        return retval;
+        return CkImapU_AddPfxSourceFileW(m_pObj, pfxFilePath, pfxPassword) != 0;
     }
     /// <summary>
     /// Appends an email object to a specified mailbox.
@@ -1544,8 +1542,7 @@ public class Imap : Chilkat.CkObject
     public bool AppendMail(string mailbox, Chilkat.Email email)
     {
         
-        bool retval = CkImapU_AppendMailW(m_pObj, mailbox, email == null ? System.IntPtr.Zero : email.getImpl()) != 0;
-        return retval;
+        return CkImapU_AppendMailW(m_pObj, mailbox, email == null ? System.IntPtr.Zero : email.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the AppendMail method with the following arguments:
@@ -1572,8 +1569,7 @@ public class Imap : Chilkat.CkObject
     public bool AppendMime(string mailbox, string mimeText)
     {
         
-        bool retval = CkImapU_AppendMimeW(m_pObj, mailbox, mimeText) != 0;
-        return retval;
+        return CkImapU_AppendMimeW(m_pObj, mailbox, mimeText) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the AppendMime method with the following arguments:
@@ -1596,8 +1592,7 @@ public class Imap : Chilkat.CkObject
     public bool AppendMimeWithDateStr(string mailbox, string mimeText, string internalDateStr)
     {
         
-        bool retval = CkImapU_AppendMimeWithDateStrW(m_pObj, mailbox, mimeText, internalDateStr) != 0;
-        return retval;
+        return CkImapU_AppendMimeWithDateStrW(m_pObj, mailbox, mimeText, internalDateStr) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the AppendMimeWithDateStr method with the following arguments:
@@ -1629,8 +1624,7 @@ public class Imap : Chilkat.CkObject
     {
         
         // Each bool flag is sent as 1 or 0 because the native signature takes int.
-        bool retval = CkImapU_AppendMimeWithFlagsW(m_pObj, mailbox, mimeText, seen ? 1 : 0, flagged ? 1 : 0, answered ? 1 : 0, draft ? 1 : 0) != 0;
-        return retval;
+        return CkImapU_AppendMimeWithFlagsW(m_pObj, mailbox, mimeText, seen ? 1 : 0, flagged ? 1 : 0, answered ? 1 : 0, draft ? 1 : 0) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the AppendMimeWithFlags method with the following arguments:
@@ -1664,8 +1658,7 @@ public class Imap : Chilkat.CkObject
     public bool AppendMimeWithFlagsSb(string mailbox, Chilkat.StringBuilder sbMime, bool seen, bool flagged, bool answered, bool draft)
     {
         
-        bool retval = CkImapU_AppendMimeWithFlagsSbW(m_pObj, mailbox, sbMime == null ? System.IntPtr.Zero : sbMime.getImpl(), seen ? 1 : 0, flagged ? 1 : 0, answered ? 1 : 0, draft ? 1 : 0) != 0;
-        return retval;
+        return CkImapU_AppendMimeWithFlagsSbW(m_pObj, mailbox, sbMime == null ? System.IntPtr.Zero : sbMime.getImpl(), seen ? 1 : 0, flagged ? 1 : 0, answered ? 1 : 0, draft ? 1 : 0) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the AppendMimeWithFlagsSb method with the following arguments:
@@ -1695,8 +1688,7 @@ public class Imap : Chilkat.CkObject
         // A failed call still yields whatever ckFromUni makes of the returned pointer. Use
         // LastMethodSuccess to tell failure from an empty response.
         System.IntPtr retStr = CkImapU_capabilityW(m_pObj);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the Capability method with the following arguments:
@@ -1719,8 +1711,7 @@ public class Imap : Chilkat.CkObject
     public bool CheckConnection()
     {
         
-        bool retval = CkImapU_CheckConnectionW(m_pObj) != 0;
-        return retval;
+        return CkImapU_CheckConnectionW(m_pObj) != 0;
     }
     /// <summary>
     /// Checks for new email and returns the set of new messages.
@@ -1767,8 +1758,7 @@ public class Imap : Chilkat.CkObject
     public bool CloseMailbox(string mailbox)
     {
         
-        bool retval = CkImapU_CloseMailboxW(m_pObj, mailbox) != 0;
-        return retval;
+        return CkImapU_CloseMailboxW(m_pObj, mailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the CloseMailbox method with the following arguments:
@@ -1790,8 +1780,7 @@ public class Imap : Chilkat.CkObject
     public bool Connect(string domainName)
     {
         
-        bool retval = CkImapU_ConnectW(m_pObj, domainName) != 0;
-        return retval;
+        return CkImapU_ConnectW(m_pObj, domainName) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Connect method with the following arguments:
@@ -1816,8 +1805,7 @@ public class Imap : Chilkat.CkObject
     public bool Copy(uint msgId, bool bUid, string copyToMailbox)
     {
         
-        bool retval = CkImapU_CopyW(m_pObj, msgId, bUid ? 1 : 0, copyToMailbox) != 0;
-        return retval;
+        return CkImapU_CopyW(m_pObj, msgId, bUid ? 1 : 0, copyToMailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Copy method with the following arguments:
@@ -1843,8 +1831,7 @@ public class Imap : Chilkat.CkObject
     public bool CopyMultiple(Chilkat.MessageSet messageSet, string copyToMailbox)
     {
         
-        bool retval = CkImapU_CopyMultipleW(m_pObj, messageSet == null ? System.IntPtr.Zero : messageSet.getImpl(), copyToMailbox) != 0;
-        return retval;
+        return CkImapU_CopyMultipleW(m_pObj, messageSet == null ? System.IntPtr.Zero : messageSet.getImpl(), copyToMailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the CopyMultiple method with the following arguments:
@@ -1870,8 +1857,7 @@ public class Imap : Chilkat.CkObject
     public bool CopySequence(int startSeqNum, int count, string copyToMailbox)
     {
         
-        bool retval = CkImapU_CopySequenceW(m_pObj, startSeqNum, count, copyToMailbox) != 0;
-        return retval;
+        return CkImapU_CopySequenceW(m_pObj, startSeqNum, count, copyToMailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the CopySequence method with the following arguments:
@@ -1895,8 +1881,7 @@ public class Imap : Chilkat.CkObject
     public bool CreateMailbox(string mailbox)
     {
         
-        bool retval = CkImapU_CreateMailboxW(m_pObj, mailbox) != 0;
-        return retval;
+        return CkImapU_CreateMailboxW(m_pObj, mailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the CreateMailbox method with the following arguments:
@@ -1918,8 +1903,7 @@ public class Imap : Chilkat.CkObject
     public bool DeleteMailbox(string mailbox)
     {
         
-        bool retval = CkImapU_DeleteMailboxW(m_pObj, mailbox) != 0;
-        return retval;
+        return CkImapU_DeleteMailboxW(m_pObj, mailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the DeleteMailbox method with the following arguments:
@@ -1941,8 +1925,7 @@ public class Imap : Chilkat.CkObject
     public bool Disconnect()
     {
         
-        bool retval = CkImapU_DisconnectW(m_pObj) != 0;
-        return retval;
+        return CkImapU_DisconnectW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Disconnect method with the following arguments:
@@ -1965,8 +1948,7 @@ public class Imap : Chilkat.CkObject
     public bool ExamineMailbox(string mailbox)
     {
         
-        bool retval = CkImapU_ExamineMailboxW(m_pObj, mailbox) != 0;
-        return retval;
+        return CkImapU_ExamineMailboxW(m_pObj, mailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the ExamineMailbox method with the following arguments:
@@ -1989,8 +1971,7 @@ public class Imap : Chilkat.CkObject
     public bool Expunge()
     {
         
-        bool retval = CkImapU_ExpungeW(m_pObj) != 0;
-        return retval;
+        return CkImapU_ExpungeW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Expunge method with the following arguments:
@@ -2013,8 +1994,7 @@ public class Imap : Chilkat.CkObject
     public bool ExpungeAndClose()
     {
         
-        bool retval = CkImapU_ExpungeAndCloseW(m_pObj) != 0;
-        return retval;
+        return CkImapU_ExpungeAndCloseW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the ExpungeAndClose method with the following arguments:
@@ -2036,8 +2016,7 @@ public class Imap : Chilkat.CkObject
     public bool FetchAttachment(Chilkat.Email emailObject, int attachmentIndex, string saveToPath)
     {
         
-        bool retval = CkImapU_FetchAttachmentW(m_pObj, emailObject == null ? System.IntPtr.Zero : emailObject.getImpl(), attachmentIndex, saveToPath) != 0;
-        return retval;
+        return CkImapU_FetchAttachmentW(m_pObj, emailObject == null ? System.IntPtr.Zero : emailObject.getImpl(), attachmentIndex, saveToPath) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchAttachment method with the following arguments:
@@ -2061,8 +2040,7 @@ public class Imap : Chilkat.CkObject
     public bool FetchAttachmentBd(Chilkat.Email email, int attachmentIndex, Chilkat.BinData binData)
     {
         
-        bool retval = CkImapU_FetchAttachmentBdW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), attachmentIndex, binData == null ? System.IntPtr.Zero : binData.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchAttachmentBdW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), attachmentIndex, binData == null ? System.IntPtr.Zero : binData.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchAttachmentBd method with the following arguments:
@@ -2121,8 +2099,7 @@ public class Imap : Chilkat.CkObject
     public bool FetchAttachmentSb(Chilkat.Email email, int attachmentIndex, string charset, Chilkat.StringBuilder sb)
     {
         
-        bool retval = CkImapU_FetchAttachmentSbW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), attachmentIndex, charset, sb == null ? System.IntPtr.Zero : sb.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchAttachmentSbW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), attachmentIndex, charset, sb == null ? System.IntPtr.Zero : sb.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchAttachmentSb method with the following arguments:
@@ -2148,8 +2125,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_fetchAttachmentStringW(m_pObj, emailObject == null ? System.IntPtr.Zero : emailObject.getImpl(), attachmentIndex, charset);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchAttachmentString method with the following arguments:
@@ -2269,8 +2245,7 @@ public class Imap : Chilkat.CkObject
         
         // The bundle is supplied by the caller and filled in place. Unlike FetchChunk, failure is
         // reported as false rather than as a null bundle.
-        bool retval = CkImapU_FetchChunk2W(m_pObj, seqnum, count, failedSet == null ? System.IntPtr.Zero : failedSet.getImpl(), fetchedSet == null ? System.IntPtr.Zero : fetchedSet.getImpl(), bundle == null ? System.IntPtr.Zero : bundle.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchChunk2W(m_pObj, seqnum, count, failedSet == null ? System.IntPtr.Zero : failedSet.getImpl(), fetchedSet == null ? System.IntPtr.Zero : fetchedSet.getImpl(), bundle == null ? System.IntPtr.Zero : bundle.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchChunk2 method with the following arguments:
@@ -2299,8 +2274,7 @@ public class Imap : Chilkat.CkObject
         
         // headerOnly is sent as 1 or 0. When bUid is false, msgId is a 1-based sequence number,
         // not a UID.
-        bool retval = CkImapU_FetchEmailW(m_pObj, headerOnly ? 1 : 0, msgId, bUid ? 1 : 0, email == null ? System.IntPtr.Zero : email.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchEmailW(m_pObj, headerOnly ? 1 : 0, msgId, bUid ? 1 : 0, email == null ? System.IntPtr.Zero : email.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchEmail method with the following arguments:
@@ -2328,8 +2302,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_fetchFlagsW(m_pObj, msgId, bUid ? 1 : 0);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchFlags method with the following arguments:
@@ -2384,8 +2357,7 @@ public class Imap : Chilkat.CkObject
     public bool FetchMsgSet(bool headersOnly, Chilkat.MessageSet msgSet, Chilkat.EmailBundle bundle)
     {
         
-        bool retval = CkImapU_FetchMsgSetW(m_pObj, headersOnly ? 1 : 0, msgSet == null ? System.IntPtr.Zero : msgSet.getImpl(), bundle == null ? System.IntPtr.Zero : bundle.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchMsgSetW(m_pObj, headersOnly ? 1 : 0, msgSet == null ? System.IntPtr.Zero : msgSet.getImpl(), bundle == null ? System.IntPtr.Zero : bundle.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchMsgSet method with the following arguments:
@@ -2413,8 +2385,7 @@ public class Imap : Chilkat.CkObject
     public bool FetchRange(bool headersOnly, int seqnum, int count, Chilkat.EmailBundle bundle)
     {
         
-        bool retval = CkImapU_FetchRangeW(m_pObj, headersOnly ? 1 : 0, seqnum, count, bundle == null ? System.IntPtr.Zero : bundle.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchRangeW(m_pObj, headersOnly ? 1 : 0, seqnum, count, bundle == null ? System.IntPtr.Zero : bundle.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchRange method with the following arguments:
@@ -2557,8 +2528,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_fetchSingleAsMimeW(m_pObj, msgId, bUid ? 1 : 0);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchSingleAsMime method with the following arguments:
@@ -2585,8 +2555,7 @@ public class Imap : Chilkat.CkObject
     public bool FetchSingleAsMimeSb(uint msgId, bool bUid, Chilkat.StringBuilder sbMime)
     {
         
-        bool retval = CkImapU_FetchSingleAsMimeSbW(m_pObj, msgId, bUid ? 1 : 0, sbMime == null ? System.IntPtr.Zero : sbMime.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchSingleAsMimeSbW(m_pObj, msgId, bUid ? 1 : 0, sbMime == null ? System.IntPtr.Zero : sbMime.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchSingleAsMimeSb method with the following arguments:
@@ -2611,8 +2580,7 @@ public class Imap : Chilkat.CkObject
     public bool FetchSingleBd(uint msgId, bool bUid, Chilkat.BinData mimeData)
     {
         
-        bool retval = CkImapU_FetchSingleBdW(m_pObj, msgId, bUid ? 1 : 0, mimeData == null ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
-        return retval;
+        return CkImapU_FetchSingleBdW(m_pObj, msgId, bUid ? 1 : 0, mimeData == null ? System.IntPtr.Zero : mimeData.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchSingleBd method with the following arguments:
@@ -2669,8 +2637,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_fetchSingleHeaderAsMimeW(m_pObj, msgId, bUID ? 1 : 0);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the FetchSingleHeaderAsMime method with the following arguments:
@@ -2724,8 +2691,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_getMailAttachFilenameW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), attachIndex);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// The size, in bytes, of an attached file, where email is an Email object
@@ -2736,8 +2702,7 @@ public class Imap : Chilkat.CkObject
     public int GetMailAttachSize(Chilkat.Email email, int attachIndex)
     {
         
-        int retval = CkImapU_GetMailAttachSizeW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), attachIndex);
-        return retval;
+        return CkImapU_GetMailAttachSizeW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), attachIndex);
     }
     /// <summary>
     /// Downloads the status information for a specified mailbox. The status information
@@ -2747,8 +2712,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_getMailboxStatusW(m_pObj, mailbox);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the GetMailboxStatus method with the following arguments:
@@ -2770,8 +2734,7 @@ public class Imap : Chilkat.CkObject
     public int GetMailFlag(Chilkat.Email email, string flagName)
     {
         
-        int retval = CkImapU_GetMailFlagW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), flagName);
-        return retval;
+        return CkImapU_GetMailFlagW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), flagName);
     }
     /// <summary>
     /// The number of attachments, where email is an Email object obtained
@@ -2780,8 +2743,7 @@ public class Imap : Chilkat.CkObject
     public int GetMailNumAttach(Chilkat.Email email)
     {
         
-        int retval = CkImapU_GetMailNumAttachW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl());
-        return retval;
+        return CkImapU_GetMailNumAttachW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl());
     }
     /// <summary>
     /// The size, in bytes, of the complete email message.
@@ -2789,8 +2751,7 @@ public class Imap : Chilkat.CkObject
     public int GetMailSize(Chilkat.Email email)
     {
         
-        int retval = CkImapU_GetMailSizeW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl());
-        return retval;
+        return CkImapU_GetMailSizeW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl());
     }
     /// <summary>
     /// Returns the quotas for quotaRoot. The quotas are
@@ -2811,8 +2772,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_getQuotaW(m_pObj, quotaRoot);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the GetQuota method with the following arguments:
@@ -2836,8 +2796,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_getQuotaRootW(m_pObj, mailboxName);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the GetQuotaRoot method with the following arguments:
@@ -2859,8 +2818,7 @@ public class Imap : Chilkat.CkObject
     public bool GetServerCert(Chilkat.Cert cert)
     {
         
-        bool retval = CkImapU_GetServerCertW(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl()) != 0;
-        return retval;
+        return CkImapU_GetServerCertW(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl()) != 0;
     }
     /// <summary>
     /// Returns the IMAP server's certificate after establishing an SSL/TLS connection.
@@ -2883,8 +2841,7 @@ public class Imap : Chilkat.CkObject
     public bool HasCapability(string name, string capabilityResponse)
     {
         
-        bool retval = CkImapU_HasCapabilityW(m_pObj, name, capabilityResponse) != 0;
-        return retval;
+        return CkImapU_HasCapabilityW(m_pObj, name, capabilityResponse) != 0;
     }
     /// <summary>
     /// While in the IDLE state, waits up to timeoutMs milliseconds for server-pushed
@@ -2897,8 +2854,7 @@ public class Imap : Chilkat.CkObject
         // Returns the raw text read during the wait. An empty result can mean the timeout elapsed
         // with no event, so LastMethodSuccess distinguishes this from failure.
         System.IntPtr retStr = CkImapU_idleCheckW(m_pObj, timeoutMs);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the IdleCheck method with the following arguments:
@@ -2920,8 +2876,7 @@ public class Imap : Chilkat.CkObject
     public bool IdleDone()
     {
         
-        bool retval = CkImapU_IdleDoneW(m_pObj) != 0;
-        return retval;
+        return CkImapU_IdleDoneW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the IdleDone method with the following arguments:
@@ -2945,8 +2900,7 @@ public class Imap : Chilkat.CkObject
     public bool IdleStart()
     {
         
-        bool retval = CkImapU_IdleStartW(m_pObj) != 0;
-        return retval;
+        return CkImapU_IdleStartW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the IdleStart method with the following arguments:
@@ -2971,8 +2925,7 @@ public class Imap : Chilkat.CkObject
     public bool IsConnected()
     {
         
-        bool retval = CkImapU_IsConnectedW(m_pObj) != 0;
-        return retval;
+        return CkImapU_IsConnectedW(m_pObj) != 0;
     }
     /// <summary>
     /// Returns True if the user is already logged into the mail account, otherwise returns
@@ -2981,8 +2934,7 @@ public class Imap : Chilkat.CkObject
     public bool IsLoggedIn()
     {
         
-        bool retval = CkImapU_IsLoggedInW(m_pObj) != 0;
-        return retval;
+        return CkImapU_IsLoggedInW(m_pObj) != 0;
     }
     /// <summary>
     /// List the mailboxes on an IMAP server. The reference argument is used in determining
@@ -3055,8 +3007,7 @@ public class Imap : Chilkat.CkObject
     public bool LoadTaskCaller(Chilkat.Task task)
     {
         
-        bool retval = CkImapU_LoadTaskCallerW(m_pObj, task == null ? System.IntPtr.Zero : task.getImpl()) != 0;
-        return retval;
+        return CkImapU_LoadTaskCallerW(m_pObj, task == null ? System.IntPtr.Zero : task.getImpl()) != 0;
     }
     /// <summary>
     /// Logs into an email account.
@@ -3064,8 +3015,7 @@ public class Imap : Chilkat.CkObject
     public bool Login(string loginName, string password)
     {
         
-        bool retval = CkImapU_LoginW(m_pObj, loginName, password) != 0;
-        return retval;
+        return CkImapU_LoginW(m_pObj, loginName, password) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Login method with the following arguments:
@@ -3088,8 +3038,7 @@ public class Imap : Chilkat.CkObject
     public bool LoginSecure(Chilkat.SecureString loginName, Chilkat.SecureString password)
     {
         
-        bool retval = CkImapU_LoginSecureW(m_pObj, loginName == null ? System.IntPtr.Zero : loginName.getImpl(), password == null ? System.IntPtr.Zero : password.getImpl()) != 0;
-        return retval;
+        return CkImapU_LoginSecureW(m_pObj, loginName == null ? System.IntPtr.Zero : loginName.getImpl(), password == null ? System.IntPtr.Zero : password.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the LoginSecure method with the following arguments:
@@ -3114,8 +3063,7 @@ public class Imap : Chilkat.CkObject
     public bool Logout()
     {
         
-        bool retval = CkImapU_LogoutW(m_pObj) != 0;
-        return retval;
+        return CkImapU_LogoutW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Logout method with the following arguments:
@@ -3138,8 +3086,7 @@ public class Imap : Chilkat.CkObject
     public bool MbxList(bool subscribed, string reference, string mbxPattern, Chilkat.Mailboxes mboxes)
     {
         
-        bool retval = CkImapU_MbxListW(m_pObj, subscribed ? 1 : 0, reference, mbxPattern, mboxes == null ? System.IntPtr.Zero : mboxes.getImpl()) != 0;
-        return retval;
+        return CkImapU_MbxListW(m_pObj, subscribed ? 1 : 0, reference, mbxPattern, mboxes == null ? System.IntPtr.Zero : mboxes.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the MbxList method with the following arguments:
@@ -3164,8 +3111,7 @@ public class Imap : Chilkat.CkObject
     public bool MoveMessages(Chilkat.MessageSet messageSet, string destFolder)
     {
         
-        bool retval = CkImapU_MoveMessagesW(m_pObj, messageSet == null ? System.IntPtr.Zero : messageSet.getImpl(), destFolder) != 0;
-        return retval;
+        return CkImapU_MoveMessagesW(m_pObj, messageSet == null ? System.IntPtr.Zero : messageSet.getImpl(), destFolder) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the MoveMessages method with the following arguments:
@@ -3188,8 +3134,7 @@ public class Imap : Chilkat.CkObject
     public bool Noop()
     {
         
-        bool retval = CkImapU_NoopW(m_pObj) != 0;
-        return retval;
+        return CkImapU_NoopW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Noop method with the following arguments:
@@ -3213,8 +3158,7 @@ public class Imap : Chilkat.CkObject
     public bool QueryMbx(string criteria, bool bUid, Chilkat.MessageSet msgSet)
     {
         
-        bool retval = CkImapU_QueryMbxW(m_pObj, criteria, bUid ? 1 : 0, msgSet == null ? System.IntPtr.Zero : msgSet.getImpl()) != 0;
-        return retval;
+        return CkImapU_QueryMbxW(m_pObj, criteria, bUid ? 1 : 0, msgSet == null ? System.IntPtr.Zero : msgSet.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the QueryMbx method with the following arguments:
@@ -3238,8 +3182,7 @@ public class Imap : Chilkat.CkObject
     public bool QueryThread(string threadAlg, string searchCriteria, bool bUid, Chilkat.JsonObject json)
     {
         
-        bool retval = CkImapU_QueryThreadW(m_pObj, threadAlg, searchCriteria, bUid ? 1 : 0, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
-        return retval;
+        return CkImapU_QueryThreadW(m_pObj, threadAlg, searchCriteria, bUid ? 1 : 0, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the QueryThread method with the following arguments:
@@ -3263,8 +3206,7 @@ public class Imap : Chilkat.CkObject
     public bool RawCommandBd(Chilkat.BinData bdCmd, Chilkat.BinData bdResp)
     {
         
-        bool retval = CkImapU_RawCommandBdW(m_pObj, bdCmd == null ? System.IntPtr.Zero : bdCmd.getImpl(), bdResp == null ? System.IntPtr.Zero : bdResp.getImpl()) != 0;
-        return retval;
+        return CkImapU_RawCommandBdW(m_pObj, bdCmd == null ? System.IntPtr.Zero : bdCmd.getImpl(), bdResp == null ? System.IntPtr.Zero : bdResp.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the RawCommandBd method with the following arguments:
@@ -3288,8 +3230,7 @@ public class Imap : Chilkat.CkObject
     public bool RefetchMailFlags(Chilkat.Email email)
     {
         
-        bool retval = CkImapU_RefetchMailFlagsW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl()) != 0;
-        return retval;
+        return CkImapU_RefetchMailFlagsW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the RefetchMailFlags method with the following arguments:
@@ -3311,8 +3252,7 @@ public class Imap : Chilkat.CkObject
     public bool RenameMailbox(string fromMailbox, string toMailbox)
     {
         
-        bool retval = CkImapU_RenameMailboxW(m_pObj, fromMailbox, toMailbox) != 0;
-        return retval;
+        return CkImapU_RenameMailboxW(m_pObj, fromMailbox, toMailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the RenameMailbox method with the following arguments:
@@ -3365,8 +3305,7 @@ public class Imap : Chilkat.CkObject
     public bool SelectMailbox(string mailbox)
     {
         
-        bool retval = CkImapU_SelectMailboxW(m_pObj, mailbox) != 0;
-        return retval;
+        return CkImapU_SelectMailboxW(m_pObj, mailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SelectMailbox method with the following arguments:
@@ -3389,8 +3328,7 @@ public class Imap : Chilkat.CkObject
     {
         
         System.IntPtr retStr = CkImapU_sendRawCommandW(m_pObj, cmd);
-        string retval = ckFromUni(retStr);
-        return retval;
+        return ckFromUni(retStr);
     }
     /// <summary>
     /// Creates an asynchronous task to call the SendRawCommand method with the following arguments:
@@ -3444,8 +3382,7 @@ public class Imap : Chilkat.CkObject
     public bool SetDecryptCert(Chilkat.Cert cert)
     {
         
-        bool retval = CkImapU_SetDecryptCertW(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl()) != 0;
-        return retval;
+        return CkImapU_SetDecryptCertW(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl()) != 0;
     }
     /// <summary>
     /// Sets the certificate and private key to be used for decrypting messages.
@@ -3453,8 +3390,7 @@ public class Imap : Chilkat.CkObject
     public bool SetDecryptCert2(Chilkat.Cert cert, Chilkat.PrivateKey key)
     {
         
-        bool retval = CkImapU_SetDecryptCert2W(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl(), key == null ? System.IntPtr.Zero : key.getImpl()) != 0;
-        return retval;
+        return CkImapU_SetDecryptCert2W(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl(), key == null ? System.IntPtr.Zero : key.getImpl()) != 0;
     }
     /// <summary>
     /// Sets an IMAP flag on a message.
@@ -3464,8 +3400,7 @@ public class Imap : Chilkat.CkObject
         
         // value is passed to the native side unchanged as an int, not converted from bool, so the
         // caller chooses the exact number.
-        bool retval = CkImapU_SetFlagW(m_pObj, msgId, bUid ? 1 : 0, flagName, value) != 0;
-        return retval;
+        return CkImapU_SetFlagW(m_pObj, msgId, bUid ? 1 : 0, flagName, value) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SetFlag method with the following arguments:
@@ -3490,8 +3425,7 @@ public class Imap : Chilkat.CkObject
     {
         
         // value is passed unchanged, as in SetFlag.
-        bool retval = CkImapU_SetFlagsW(m_pObj, messageSet == null ? System.IntPtr.Zero : messageSet.getImpl(), flagName, value) != 0;
-        return retval;
+        return CkImapU_SetFlagsW(m_pObj, messageSet == null ? System.IntPtr.Zero : messageSet.getImpl(), flagName, value) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SetFlags method with the following arguments:
@@ -3515,8 +3449,7 @@ public class Imap : Chilkat.CkObject
     public bool SetMailFlag(Chilkat.Email email, string flagName, int value)
     {
         
-        bool retval = CkImapU_SetMailFlagW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), flagName, value) != 0;
-        return retval;
+        return CkImapU_SetMailFlagW(m_pObj, email == null ? System.IntPtr.Zero : email.getImpl(), flagName, value) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SetMailFlag method with the following arguments:
@@ -3539,8 +3472,7 @@ public class Imap : Chilkat.CkObject
     public bool SetQuota(string quotaRoot, string resource, int quota)
     {
         
-        bool retval = CkImapU_SetQuotaW(m_pObj, quotaRoot, resource, quota) != 0;
-        return retval;
+        return CkImapU_SetQuotaW(m_pObj, quotaRoot, resource, quota) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SetQuota method with the following arguments:
@@ -3565,8 +3497,7 @@ public class Imap : Chilkat.CkObject
     public bool SetSslClientCert(Chilkat.Cert cert)
     {
         
-        bool retval = CkImapU_SetSslClientCertW(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl()) != 0;
-        return retval;
+        return CkImapU_SetSslClientCertW(m_pObj, cert == null ? System.IntPtr.Zero : cert.getImpl()) != 0;
     }
     /// <summary>
     /// Sets the SSL client certificate to be used if the IMAP server requests a
@@ -3578,8 +3509,7 @@ public class Imap : Chilkat.CkObject
     public bool SetSslClientCertPem(string pemDataOrFilename, string pemPassword)
     {
         
-        bool retval = CkImapU_SetSslClientCertPemW(m_pObj, pemDataOrFilename, pemPassword) != 0;
-        return retval;
+        return CkImapU_SetSslClientCertPemW(m_pObj, pemDataOrFilename, pemPassword) != 0;
     }
     /// <summary>
     /// Sets the SSL client certificate to be used if the IMAP server requests a
@@ -3588,8 +3518,7 @@ public class Imap : Chilkat.CkObject
     public bool SetSslClientCertPfx(string pfxFilename, string pfxPassword)
     {
         
-        bool retval = CkImapU_SetSslClientCertPfxW(m_pObj, pfxFilename, pfxPassword) != 0;
-        return retval;
+        return CkImapU_SetSslClientCertPfxW(m_pObj, pfxFilename, pfxPassword) != 0;
     }
     /// <summary>
     /// Sorts the messages on the server.
@@ -3631,8 +3560,7 @@ public class Imap : Chilkat.CkObject
     public bool SshAuthenticatePk(string sshLogin, Chilkat.SshKey privateKey)
     {
         
-        bool retval = CkImapU_SshAuthenticatePkW(m_pObj, sshLogin, privateKey == null ? System.IntPtr.Zero : privateKey.getImpl()) != 0;
-        return retval;
+        return CkImapU_SshAuthenticatePkW(m_pObj, sshLogin, privateKey == null ? System.IntPtr.Zero : privateKey.getImpl()) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SshAuthenticatePk method with the following arguments:
@@ -3655,8 +3583,7 @@ public class Imap : Chilkat.CkObject
     public bool SshAuthenticatePw(string sshLogin, string sshPassword)
     {
         
-        bool retval = CkImapU_SshAuthenticatePwW(m_pObj, sshLogin, sshPassword) != 0;
-        return retval;
+        return CkImapU_SshAuthenticatePwW(m_pObj, sshLogin, sshPassword) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SshAuthenticatePw method with the following arguments:
@@ -3679,8 +3606,7 @@ public class Imap : Chilkat.CkObject
     public bool SshCloseTunnel()
     {
         
-        bool retval = CkImapU_SshCloseTunnelW(m_pObj) != 0;
-        return retval;
+        return CkImapU_SshCloseTunnelW(m_pObj) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SshCloseTunnel method with the following arguments:
@@ -3702,8 +3628,7 @@ public class Imap : Chilkat.CkObject
     public bool SshOpenTunnel(string sshHostname, int sshPort)
     {
         
-        bool retval = CkImapU_SshOpenTunnelW(m_pObj, sshHostname, sshPort) != 0;
-        return retval;
+        return CkImapU_SshOpenTunnelW(m_pObj, sshHostname, sshPort) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the SshOpenTunnel method with the following arguments:
@@ -3727,8 +3652,7 @@ public class Imap : Chilkat.CkObject
     {
         
         // flagNames may name more than one flag. value is passed unchanged, as in SetFlag.
-        bool retval = CkImapU_StoreFlagsW(m_pObj, msgId, bUid ? 1 : 0, flagNames, value) != 0;
-        return retval;
+        return CkImapU_StoreFlagsW(m_pObj, msgId, bUid ? 1 : 0, flagNames, value) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the StoreFlags method with the following arguments:
@@ -3752,8 +3676,7 @@ public class Imap : Chilkat.CkObject
     public bool Subscribe(string mailbox)
     {
         
-        bool retval = CkImapU_SubscribeW(m_pObj, mailbox) != 0;
-        return retval;
+        return CkImapU_SubscribeW(m_pObj, mailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Subscribe method with the following arguments:
@@ -3805,8 +3728,7 @@ public class Imap : Chilkat.CkObject
     public bool Unsubscribe(string mailbox)
     {
         
-        bool retval = CkImapU_UnsubscribeW(m_pObj, mailbox) != 0;
-        return retval;
+        return CkImapU_UnsubscribeW(m_pObj, mailbox) != 0;
     }
     /// <summary>
     /// Creates an asynchronous task to call the Unsubscribe method with the following arguments:
@@ -3828,8 +3750,7 @@ public class Imap : Chilkat.CkObject
     public bool UseCertVault(Chilkat.XmlCertVault vault)
     {
         
-        bool retval = CkImapU_UseCertVaultW(m_pObj, vault == null ? System.IntPtr.Zero : vault.getImpl()) != 0;
-        return retval;
+        return CkImapU_UseCertVaultW(m_pObj, vault == null ? System.IntPtr.Zero : vault.getImpl()) != 0;
     }
     /// <summary>
     /// Sets the SSH object to be used for subsequently established connections.
@@ -3841,8 +3762,7 @@ public class Imap : Chilkat.CkObject
         
         // Only the native handle of ssh is passed. The managed Ssh object must stay referenced and
         // undisposed while connections use it, or its native object may be freed underneath them.
-        bool retval = CkImapU_UseSshW(m_pObj, ssh == null ? System.IntPtr.Zero : ssh.getImpl()) != 0;
-        return retval;
+        return CkImapU_UseSshW(m_pObj, ssh == null ? System.IntPtr.Zero : ssh.getImpl()) != 0;
     }
     /// <summary>
     /// Uses an already open SSH tunnel (a Socket object) for the IMAP connection.
@@ -3852,8 +3772,7 @@ public class Imap : Chilkat.CkObject
         
         // Only the native handle of tunnel is passed. Keep the Socket alive while this Imap uses
         // it.
-        bool retval = CkImapU_UseSshTunnelW(m_pObj, tunnel == null ? System.IntPtr.Zero : tunnel.getImpl()) != 0;
-        return retval;
+        return CkImapU_UseSshTunnelW(m_pObj, tunnel == null ? System.IntPtr.Zero : tunnel.getImpl()) != 0;
     }
 }
 

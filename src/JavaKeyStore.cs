@@ -316,8 +316,7 @@ public class JavaKeyStore : CkObject {
 		// Converts the returned native text to a managed string on every call. Whatever ckFromUni
 		// produces for a zero pointer is passed through unchanged, without a null check here.
 		IntPtr ptr = CkJavaKeyStoreU_getPrivateKeyAliasW(m_pObj, index);
-	    string str = ckFromUni(ptr);
-	    return str;
+	    return ckFromUni(ptr);
 	  }
 
 	public string GetSecretKey(string password, int index, string encoding)
@@ -325,15 +324,13 @@ public class JavaKeyStore : CkObject {
 		// The encoding argument chooses the text form of the returned key bytes, matching the
 		// encoding parameter accepted by AddSecretKey.
 		IntPtr ptr = CkJavaKeyStoreU_getSecretKeyW(m_pObj, password, index, encoding);
-	    string str = ckFromUni(ptr);
-	    return str;
+	    return ckFromUni(ptr);
 	  }
 
 	public string GetSecretKeyAlias(int index)
 	  {
 		IntPtr ptr = CkJavaKeyStoreU_getSecretKeyAliasW(m_pObj, index);
-	    string str = ckFromUni(ptr);
-	    return str;
+	    return ckFromUni(ptr);
 	  }
 
 	public Cert GetTrustedCert(int index)
@@ -346,8 +343,7 @@ public class JavaKeyStore : CkObject {
 	public string GetTrustedCertAlias(int index)
 	  {
 		IntPtr ptr = CkJavaKeyStoreU_getTrustedCertAliasW(m_pObj, index);
-	    string str = ckFromUni(ptr);
-	    return str;
+	    return ckFromUni(ptr);
 	  }
 
 	public bool LoadBd(string password, BinData bd)
@@ -429,8 +425,7 @@ public class JavaKeyStore : CkObject {
 	public string ToEncodedString(string password, string encoding)
 	  {
 		IntPtr ptr = CkJavaKeyStoreU_toEncodedStringW(m_pObj, password, encoding);
-	    string str = ckFromUni(ptr);
-	    return str;
+	    return ckFromUni(ptr);
 	  }
 
 	public bool ToFile(string password, string path)

@@ -342,8 +342,7 @@ namespace Chilkat
 			// A null StringBuilder is passed to the native code as IntPtr.Zero rather than raising
 			// an exception here, so the outcome of a null argument is decided by the native
 			// library and shows in the return value.
-			bool retVal = (0 != CkJwsU_CreateJwsSbW(m_pObj,sbJws == null ? IntPtr.Zero : sbJws.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_CreateJwsSbW(m_pObj,sbJws == null ? IntPtr.Zero : sbJws.getImpl()));
 		}
 
 		// method GetPayload
@@ -367,8 +366,7 @@ namespace Chilkat
 		{
 			// A null BinData is passed as IntPtr.Zero, so a null argument is reported through the
 			// return value rather than an exception.
-			bool retVal = (0 != CkJwsU_GetPayloadBdW(m_pObj,binData == null ? IntPtr.Zero : binData.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_GetPayloadBdW(m_pObj,binData == null ? IntPtr.Zero : binData.getImpl()));
 		}
 
 		// method GetPayloadSb
@@ -377,8 +375,7 @@ namespace Chilkat
                 /// </summary>
 		public bool GetPayloadSb(string charset, StringBuilder sbPayload)
 		{
-			bool retVal = (0 != CkJwsU_GetPayloadSbW(m_pObj,charset,sbPayload == null ? IntPtr.Zero : sbPayload.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_GetPayloadSbW(m_pObj,charset,sbPayload == null ? IntPtr.Zero : sbPayload.getImpl()));
 		}
 
 		// method GetProtectedH
@@ -389,8 +386,7 @@ namespace Chilkat
 		{
 			// The caller supplies the JsonObject that receives the copy; a null json becomes
 			// IntPtr.Zero. Index 0 is the first signature or MAC header.
-			bool retVal = (0 != CkJwsU_GetProtectedHW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_GetProtectedHW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
 		}
 
 		// method GetProtectedHeader
@@ -416,8 +412,7 @@ namespace Chilkat
 		{
 			// The caller supplies the JsonObject that receives the copy; a null json becomes
 			// IntPtr.Zero.
-			bool retVal = (0 != CkJwsU_GetUnprotectedHW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_GetUnprotectedHW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
 		}
 
 		// method GetUnprotectedHeader
@@ -441,8 +436,7 @@ namespace Chilkat
 		{
 			// Loading replaces the content this object works on, so the headers, payload and
 			// signature count read afterwards come from this string.
-			bool retVal = (0 != CkJwsU_LoadJwsW(m_pObj,jwsStr));
-			return retVal;
+			return (0 != CkJwsU_LoadJwsW(m_pObj,jwsStr));
 		}
 
 		// method LoadJwsSb
@@ -451,8 +445,7 @@ namespace Chilkat
                 /// </summary>
 		public bool LoadJwsSb(StringBuilder sbJws)
 		{
-			bool retVal = (0 != CkJwsU_LoadJwsSbW(m_pObj,sbJws == null ? IntPtr.Zero : sbJws.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_LoadJwsSbW(m_pObj,sbJws == null ? IntPtr.Zero : sbJws.getImpl()));
 		}
 
 		// method SetMacKey
@@ -463,8 +456,7 @@ namespace Chilkat
 		{
 			// The key text is interpreted according to the encoding argument, and the index
 			// selects which signature or MAC the key applies to, starting at 0.
-			bool retVal = (0 != CkJwsU_SetMacKeyW(m_pObj,index,key,encoding));
-			return retVal;
+			return (0 != CkJwsU_SetMacKeyW(m_pObj,index,key,encoding));
 		}
 
 		// method SetMacKeyBd
@@ -473,8 +465,7 @@ namespace Chilkat
                 /// </summary>
 		public bool SetMacKeyBd(int index, BinData key)
 		{
-			bool retVal = (0 != CkJwsU_SetMacKeyBdW(m_pObj,index,key == null ? IntPtr.Zero : key.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_SetMacKeyBdW(m_pObj,index,key == null ? IntPtr.Zero : key.getImpl()));
 		}
 
 		// method SetPayload
@@ -486,8 +477,7 @@ namespace Chilkat
 		{
 			// The bool includeBom is sent as 1 or 0 because the native signature takes an int
 			// flag.
-			bool retVal = (0 != CkJwsU_SetPayloadW(m_pObj,payload,charset,includeBom ? 1 : 0));
-			return retVal;
+			return (0 != CkJwsU_SetPayloadW(m_pObj,payload,charset,includeBom ? 1 : 0));
 		}
 
 		// method SetPayloadBd
@@ -496,8 +486,7 @@ namespace Chilkat
                 /// </summary>
 		public bool SetPayloadBd(BinData binData)
 		{
-			bool retVal = (0 != CkJwsU_SetPayloadBdW(m_pObj,binData == null ? IntPtr.Zero : binData.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_SetPayloadBdW(m_pObj,binData == null ? IntPtr.Zero : binData.getImpl()));
 		}
 
 		// method SetPayloadSb
@@ -506,8 +495,7 @@ namespace Chilkat
                 /// </summary>
 		public bool SetPayloadSb(StringBuilder sbPayload, string charset, bool includeBom)
 		{
-			bool retVal = (0 != CkJwsU_SetPayloadSbW(m_pObj,sbPayload == null ? IntPtr.Zero : sbPayload.getImpl(),charset,includeBom ? 1 : 0));
-			return retVal;
+			return (0 != CkJwsU_SetPayloadSbW(m_pObj,sbPayload == null ? IntPtr.Zero : sbPayload.getImpl(),charset,includeBom ? 1 : 0));
 		}
 
 		// method SetPrivateKey
@@ -526,8 +514,7 @@ namespace Chilkat
 		{
 			// For a JWT only index 0 is accepted; for a multi-signature JWS the index runs from 0
 			// to N-1, where N is the number of signatures.
-			bool retVal = (0 != CkJwsU_SetPrivateKeyW(m_pObj,index,privKey == null ? IntPtr.Zero : privKey.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_SetPrivateKeyW(m_pObj,index,privKey == null ? IntPtr.Zero : privKey.getImpl()));
 		}
 
 		// method SetProtectedHeader
@@ -540,8 +527,7 @@ namespace Chilkat
 		{
 			// For a JWT the index must be 0; keys and headers set with the same index belong to
 			// the same signature.
-			bool retVal = (0 != CkJwsU_SetProtectedHeaderW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_SetProtectedHeaderW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
 		}
 
 		// method SetPublicKey
@@ -550,8 +536,7 @@ namespace Chilkat
                 /// </summary>
 		public bool SetPublicKey(int index, PublicKey pubKey)
 		{
-			bool retVal = (0 != CkJwsU_SetPublicKeyW(m_pObj,index,pubKey == null ? IntPtr.Zero : pubKey.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_SetPublicKeyW(m_pObj,index,pubKey == null ? IntPtr.Zero : pubKey.getImpl()));
 		}
 
 		// method SetSigningCert
@@ -562,8 +547,7 @@ namespace Chilkat
 		{
 			// Like SetPrivateKey, the index picks the signature, 0 through N-1; a null cert
 			// becomes IntPtr.Zero.
-			bool retVal = (0 != CkJwsU_SetSigningCertW(m_pObj,index,cert == null ? IntPtr.Zero : cert.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_SetSigningCertW(m_pObj,index,cert == null ? IntPtr.Zero : cert.getImpl()));
 		}
 
 		// method SetUnprotectedHeader
@@ -572,8 +556,7 @@ namespace Chilkat
                 /// </summary>
 		public bool SetUnprotectedHeader(int index, JsonObject json)
 		{
-			bool retVal = (0 != CkJwsU_SetUnprotectedHeaderW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
-			return retVal;
+			return (0 != CkJwsU_SetUnprotectedHeaderW(m_pObj,index,json == null ? IntPtr.Zero : json.getImpl()));
 		}
 
 		// method Validate
@@ -586,8 +569,7 @@ namespace Chilkat
 			// The raw int is returned rather than a bool because a failed validation does not make
 			// LastMethodSuccess false, so callers must test this value for 1 instead of relying on
 			// LastMethodSuccess.
-			int retVal = CkJwsU_ValidateW(m_pObj,index);
-			return retVal;
+			return CkJwsU_ValidateW(m_pObj,index);
 		}
 	}
 }

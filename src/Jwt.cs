@@ -288,8 +288,7 @@ namespace Chilkat
 			// Returns seconds since the UNIX epoch plus the offset; for example, if the current
 			// time is 1700000000, an offset of 3600 gives 1700003600 and an offset of -60 gives
 			// 1699999940. Being an int, the value cannot exceed 2147483647.
-			int retVal = CkJwtU_GenNumericDateW(m_pObj,numSecOffset);
-			return retVal;
+			return CkJwtU_GenNumericDateW(m_pObj,numSecOffset);
 		}
 
 		// method GetHeader
@@ -327,8 +326,7 @@ namespace Chilkat
 		{
 			// The leeway widens the window in seconds; for example, with exp = 1000 and a current
 			// time of 1030, a leeway of 60 returns true while a leeway of 10 returns false.
-			bool retVal = (0 != CkJwtU_IsTimeValidW(m_pObj,jwt,leeway));
-			return retVal;
+			return (0 != CkJwtU_IsTimeValidW(m_pObj,jwt,leeway));
 		}
 
 		// method VerifyJwt
@@ -339,8 +337,7 @@ namespace Chilkat
 		public bool VerifyJwt(string token, string password)
 		{
 			// The password must be the same one used when the JWT was created with CreateJwt.
-			bool retVal = (0 != CkJwtU_VerifyJwtW(m_pObj,token,password));
-			return retVal;
+			return (0 != CkJwtU_VerifyJwtW(m_pObj,token,password));
 		}
 
 		// method VerifyJwtPk
@@ -352,8 +349,7 @@ namespace Chilkat
 		{
 			// For asymmetric algorithms the key must hold the public key that matches the signing
 			// private key; a null key becomes IntPtr.Zero.
-			bool retVal = (0 != CkJwtU_VerifyJwtPkW(m_pObj,token,key == null ? IntPtr.Zero : key.getImpl()));
-			return retVal;
+			return (0 != CkJwtU_VerifyJwtPkW(m_pObj,token,key == null ? IntPtr.Zero : key.getImpl()));
 		}
 	}
 }

@@ -400,8 +400,7 @@ public class Mcp : CkObject {
 	public  bool Close()
 	{
 	    // The native int result is converted to bool, with any nonzero value meaning success.
-	    bool retval = CkMcpU_CloseW(m_pObj) != 0;
-	    return retval;
+	    return CkMcpU_CloseW(m_pObj) != 0;
 	}
 
 	/// <summary>
@@ -426,8 +425,7 @@ public class Mcp : CkObject {
 	public  bool Connect(string url)
 	{
 	    // The URL crosses as UTF-16. A null URL reaches the native side as a null pointer.
-	    bool retval = CkMcpU_ConnectW(m_pObj, url) != 0;
-	    return retval;
+	    return CkMcpU_ConnectW(m_pObj, url) != 0;
 	}
 
 	/// <summary>
@@ -468,8 +466,7 @@ public class Mcp : CkObject {
 	{
 	    // arguments may be null, which passes IntPtr.Zero. The prompt result is written into json
 	    // by handle.
-	    bool retval = CkMcpU_GetPromptW(m_pObj, name, arguments == null ? System.IntPtr.Zero : arguments.getImpl(), json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
-	    return retval;
+	    return CkMcpU_GetPromptW(m_pObj, name, arguments == null ? System.IntPtr.Zero : arguments.getImpl(), json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
 	}
 
 	/// <summary>
@@ -497,8 +494,7 @@ public class Mcp : CkObject {
 	public  bool ListPrompts(Chilkat.JsonObject json)
 	{
 	    // The list is written into the caller's json object, not returned.
-	    bool retval = CkMcpU_ListPromptsW(m_pObj, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
-	    return retval;
+	    return CkMcpU_ListPromptsW(m_pObj, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
 	}
 
 	/// <summary>
@@ -524,8 +520,7 @@ public class Mcp : CkObject {
 	public  bool ListResources(Chilkat.JsonObject json)
 	{
 	    // The list is written into the caller's json object, not returned.
-	    bool retval = CkMcpU_ListResourcesW(m_pObj, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
-	    return retval;
+	    return CkMcpU_ListResourcesW(m_pObj, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
 	}
 
 	/// <summary>
@@ -551,8 +546,7 @@ public class Mcp : CkObject {
 	public  bool ListTools(Chilkat.JsonObject json)
 	{
 	    // The list is written into the caller's json object, not returned.
-	    bool retval = CkMcpU_ListToolsW(m_pObj, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
-	    return retval;
+	    return CkMcpU_ListToolsW(m_pObj, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
 	}
 
 	/// <summary>
@@ -579,8 +573,7 @@ public class Mcp : CkObject {
 	public  bool ReadResource(string uri, Chilkat.JsonObject json)
 	{
 	    // The uri crosses as UTF-16. The contents are written into json by handle.
-	    bool retval = CkMcpU_ReadResourceW(m_pObj, uri, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
-	    return retval;
+	    return CkMcpU_ReadResourceW(m_pObj, uri, json == null ? System.IntPtr.Zero : json.getImpl()) != 0;
 	}
 
 	/// <summary>
@@ -608,8 +601,7 @@ public class Mcp : CkObject {
 	{
 	    // The socket is passed by handle, and a null socket passes IntPtr.Zero. This wrapper keeps
 	    // no reference to sock after the call.
-	    bool retval = CkMcpU_SetConnectionSettingsW(m_pObj, sock == null ? System.IntPtr.Zero : sock.getImpl()) != 0;
-	    return retval;
+	    return CkMcpU_SetConnectionSettingsW(m_pObj, sock == null ? System.IntPtr.Zero : sock.getImpl()) != 0;
 	}
 
 	// ***********************************************************************

@@ -383,8 +383,7 @@ namespace Chilkat {
 			}
 			// The Task wraps and takes over the native task handle; the operation does not start
 			// until the caller runs the task.
-			Task retTask = new Task(tmpResult);
-			return retTask;
+			return new Task(tmpResult);
 		}
 
 		/// <summary>
@@ -498,8 +497,7 @@ namespace Chilkat {
 			if (objectHandle == System.IntPtr.Zero) {
 				return null;
 			}
-			JsonObject obj = new JsonObject(objectHandle);
-			return obj;
+			return new JsonObject(objectHandle);
 		}
 
 		/// <summary>
@@ -599,8 +597,7 @@ namespace Chilkat {
 			if (tmpResult == IntPtr.Zero) {
 			    return null;
 			}
-			Task retTask = new Task(tmpResult);
-			return retTask;
+			return new Task(tmpResult);
 		}
 
 		/// <summary>
@@ -631,8 +628,7 @@ namespace Chilkat {
 			if (tmpResult == IntPtr.Zero) {
 			    return null;
 			}
-			Task retTask = new Task(tmpResult);
-			return retTask;
+			return new Task(tmpResult);
 		}
 
 		/// <summary>

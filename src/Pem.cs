@@ -401,8 +401,7 @@ public class Pem : CkObject
 		
 		IntPtr objHandle = CkPemU_GetCertW(m_pObj,index);
 		if (objHandle == IntPtr.Zero) { return null; }
-		Cert obj = new Cert(objHandle);
-		return obj;
+		return new Cert(objHandle);
 	}
 
 	/// <summary>
@@ -421,8 +420,7 @@ public class Pem : CkObject
 		
 		IntPtr objHandle = CkPemU_GetPrivateKeyW(m_pObj,index);
 		if (objHandle == IntPtr.Zero) { return null; }
-		PrivateKey obj = new PrivateKey(objHandle);
-		return obj;
+		return new PrivateKey(objHandle);
 	}
 
 	public PublicKey GetPublicKey(int index)
@@ -430,8 +428,7 @@ public class Pem : CkObject
 		
 		IntPtr objHandle = CkPemU_GetPublicKeyW(m_pObj,index);
 		if (objHandle == IntPtr.Zero) { return null; }
-		PublicKey obj = new PublicKey(objHandle);
-		return obj;
+		return new PublicKey(objHandle);
 	}
 
 	public bool LoadP7bFile(string path)
@@ -511,8 +508,7 @@ public class Pem : CkObject
 		
 		IntPtr objHandle = CkPemU_ToJksW(m_pObj, alias, password);
 		if (objHandle == IntPtr.Zero) { return null; }
-		JavaKeyStore obj = new JavaKeyStore(objHandle);
-		return obj;
+		return new JavaKeyStore(objHandle);
 	}
 
 	public bool ToJksObj(string alias, string password, JavaKeyStore jksObj)
@@ -559,8 +555,7 @@ public class Pem : CkObject
 		
 		IntPtr objHandle = CkPemU_ToPfxW(m_pObj);
 		if (objHandle == IntPtr.Zero) { return null; }
-		Pfx obj = new Pfx(objHandle);
-		return obj;
+		return new Pfx(objHandle);
 	}
 
 	/// <summary>

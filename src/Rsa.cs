@@ -456,8 +456,7 @@ namespace Chilkat {
             // here. Rejecting it is left to the native code, and the outcome shows up only in the
             // return value. Every other method that takes an object parameter follows the same
             // null-to-zero rule.
-            bool retVal = CkRsaU_DecryptBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl(), usePrivateKey ? 1 : 0) != 0;
-            return retVal;
+            return CkRsaU_DecryptBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl(), usePrivateKey ? 1 : 0) != 0;
             }
 
         /// <summary>
@@ -509,8 +508,7 @@ namespace Chilkat {
         public bool EncryptBd(Chilkat.BinData bd, bool usePrivateKey) {
             // The plaintext in bd is replaced with the ciphertext in place. The caller's buffer
             // therefore changes even though nothing new is returned.
-            bool retVal = CkRsaU_EncryptBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl(), usePrivateKey ? 1 : 0) != 0;
-            return retVal;
+            return CkRsaU_EncryptBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl(), usePrivateKey ? 1 : 0) != 0;
             }
 
         /// <summary>
@@ -605,8 +603,7 @@ namespace Chilkat {
         public bool GenerateKey(int numBits) {
             // numBits goes to the native side without any check here. Range checks and failure
             // reporting happen only in the native code.
-            bool retVal = CkRsaU_GenerateKeyW(m_pObj, numBits) != 0;
-            return retVal;
+            return CkRsaU_GenerateKeyW(m_pObj, numBits) != 0;
             }
 
         /// <summary>
@@ -619,8 +616,7 @@ namespace Chilkat {
             // privKey is an output parameter that the native call fills in. It must be an existing
             // PrivateKey, because passing null sends IntPtr.Zero and leaves nothing to receive the
             // key.
-            bool retVal = CkRsaU_GenKeyW(m_pObj, numBits, (privKey == null) ? System.IntPtr.Zero : privKey.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_GenKeyW(m_pObj, numBits, (privKey == null) ? System.IntPtr.Zero : privKey.getImpl()) != 0;
             }
 
         /// <summary>
@@ -631,8 +627,7 @@ namespace Chilkat {
         public bool ImportPrivateKey(string xmlKey) {
             // Replaces the key held by this object if the native import succeeds. The XML is
             // passed as a UTF-16 string because the P/Invoke declarations use CharSet.Unicode.
-            bool retVal = CkRsaU_ImportPrivateKeyW(m_pObj, xmlKey) != 0;
-            return retVal;
+            return CkRsaU_ImportPrivateKeyW(m_pObj, xmlKey) != 0;
             }
 
         /// <summary>
@@ -642,8 +637,7 @@ namespace Chilkat {
         /// <param name="key">A private key.</param>
         /// <returns><b>true</b> for success, <b>false</b> for failure</returns>
         public bool ImportPrivateKeyObj(Chilkat.PrivateKey key) {
-            bool retVal = CkRsaU_ImportPrivateKeyObjW(m_pObj, (key == null) ? System.IntPtr.Zero : key.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_ImportPrivateKeyObjW(m_pObj, (key == null) ? System.IntPtr.Zero : key.getImpl()) != 0;
             }
 
         /// <summary>
@@ -652,8 +646,7 @@ namespace Chilkat {
         /// <param name="xmlKey">The public key in XML format.</param>
         /// <returns><b>true</b> for success, <b>false</b> for failure</returns>
         public bool ImportPublicKey(string xmlKey) {
-            bool retVal = CkRsaU_ImportPublicKeyW(m_pObj, xmlKey) != 0;
-            return retVal;
+            return CkRsaU_ImportPublicKeyW(m_pObj, xmlKey) != 0;
             }
 
         /// <summary>
@@ -663,8 +656,7 @@ namespace Chilkat {
         /// <param name="key">A public key</param>
         /// <returns><b>true</b> for success, <b>false</b> for failure</returns>
         public bool ImportPublicKeyObj(Chilkat.PublicKey key) {
-            bool retVal = CkRsaU_ImportPublicKeyObjW(m_pObj, (key == null) ? System.IntPtr.Zero : key.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_ImportPublicKeyObjW(m_pObj, (key == null) ? System.IntPtr.Zero : key.getImpl()) != 0;
             }
 
         /// <summary>
@@ -675,8 +667,7 @@ namespace Chilkat {
         public bool OpenSslSignBd(Chilkat.BinData bd) {
             // The signature replaces the contents of bd in place. The original data is no longer
             // in the buffer after a successful call.
-            bool retVal = CkRsaU_OpenSslSignBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_OpenSslSignBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
             }
 
         /// <summary>
@@ -716,8 +707,7 @@ namespace Chilkat {
             // bd holds the signature on input. On success the native code replaces it with the
             // recovered data, as in OpenSslVerifyBytesENC. The result tells only whether
             // verification succeeded.
-            bool retVal = CkRsaU_OpenSslVerifyBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_OpenSslVerifyBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
             }
 
         /// <summary>
@@ -756,8 +746,7 @@ namespace Chilkat {
             // With usePrivateKey set to false, only the certificate's public key is loaded, which
             // is enough for verifying and for public-key encryption. With it set to true, the
             // native side needs the certificate's private key to be available.
-            bool retVal = CkRsaU_SetX509CertW(m_pObj, (cert == null) ? System.IntPtr.Zero : cert.getImpl(), usePrivateKey ? 1 : 0) != 0;
-            return retVal;
+            return CkRsaU_SetX509CertW(m_pObj, (cert == null) ? System.IntPtr.Zero : cert.getImpl(), usePrivateKey ? 1 : 0) != 0;
             }
 
         /// <summary>
@@ -771,8 +760,7 @@ namespace Chilkat {
         public bool SignBd(Chilkat.BinData bdData, string hashAlgorithm, Chilkat.BinData bdSig) {
             // The data and signature buffers are separate. Only bdSig is written to, and bdData is
             // left as it was.
-            bool retVal = CkRsaU_SignBdW(m_pObj, (bdData == null) ? System.IntPtr.Zero : bdData.getImpl(), hashAlgorithm, (bdSig == null) ? System.IntPtr.Zero : bdSig.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_SignBdW(m_pObj, (bdData == null) ? System.IntPtr.Zero : bdData.getImpl(), hashAlgorithm, (bdSig == null) ? System.IntPtr.Zero : bdSig.getImpl()) != 0;
             }
 
         /// <summary>
@@ -800,8 +788,7 @@ namespace Chilkat {
             // The contents of bd are replaced with the raw private-key result. The doc comment
             // describes this as private key encryption, with no hash algorithm taken as an
             // argument.
-            bool retVal = CkRsaU_SignRawBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_SignRawBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
             }
 
         /// <summary>
@@ -858,8 +845,7 @@ namespace Chilkat {
         public bool UsePrivateKey(Chilkat.PrivateKey privKey) {
             // The key is copied in as the doc comment describes, so later changes to privKey do
             // not affect this object. A null argument is sent as IntPtr.Zero.
-            bool retVal = CkRsaU_UsePrivateKeyW(m_pObj, (privKey == null) ? System.IntPtr.Zero : privKey.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_UsePrivateKeyW(m_pObj, (privKey == null) ? System.IntPtr.Zero : privKey.getImpl()) != 0;
             }
 
         /// <summary>
@@ -869,8 +855,7 @@ namespace Chilkat {
         /// <param name="pubKey">A public key.</param>
         /// <returns><b>true</b> for success, <b>false</b> for failure</returns>
         public bool UsePublicKey(Chilkat.PublicKey pubKey) {
-            bool retVal = CkRsaU_UsePublicKeyW(m_pObj, (pubKey == null) ? System.IntPtr.Zero : pubKey.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_UsePublicKeyW(m_pObj, (pubKey == null) ? System.IntPtr.Zero : pubKey.getImpl()) != 0;
             }
 
         /// <summary>
@@ -885,8 +870,7 @@ namespace Chilkat {
         public bool VerifyBd(Chilkat.BinData bdData, string hashAlgorithm, Chilkat.BinData bdSig) {
             // Returns false both when the signature does not match and when the call itself fails.
             // LastErrorText separates the two cases.
-            bool retVal = CkRsaU_VerifyBdW(m_pObj, (bdData == null) ? System.IntPtr.Zero : bdData.getImpl(), hashAlgorithm, (bdSig == null) ? System.IntPtr.Zero : bdSig.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_VerifyBdW(m_pObj, (bdData == null) ? System.IntPtr.Zero : bdData.getImpl(), hashAlgorithm, (bdSig == null) ? System.IntPtr.Zero : bdSig.getImpl()) != 0;
             }
 
         /// <summary>
@@ -901,8 +885,7 @@ namespace Chilkat {
         public bool VerifyHashENC(string encodedHash, string hashAlg, string encodedSig) {
             // encodedHash and encodedSig are both decoded using the current EncodingMode, so they
             // must have been encoded the same way.
-            bool retVal = CkRsaU_VerifyHashENCW(m_pObj, encodedHash, hashAlg, encodedSig) != 0;
-            return retVal;
+            return CkRsaU_VerifyHashENCW(m_pObj, encodedHash, hashAlg, encodedSig) != 0;
             }
 
         /// <summary>
@@ -912,8 +895,7 @@ namespace Chilkat {
         public bool VerifyRawBd(Chilkat.BinData bd) {
             // bd holds the signature on input. On success its contents are replaced with the
             // recovered data.
-            bool retVal = CkRsaU_VerifyRawBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
-            return retVal;
+            return CkRsaU_VerifyRawBdW(m_pObj, (bd == null) ? System.IntPtr.Zero : bd.getImpl()) != 0;
             }
 
         /// <summary>
@@ -930,8 +912,7 @@ namespace Chilkat {
             // originalString is converted to bytes using Charset and encodedSig is decoded using
             // EncodingMode. Both settings must match the ones used when signing, or verification
             // fails even if the signature is valid.
-            bool retVal = CkRsaU_VerifyStringENCW(m_pObj, originalString, hashAlgorithm, encodedSig) != 0;
-            return retVal;
+            return CkRsaU_VerifyStringENCW(m_pObj, originalString, hashAlgorithm, encodedSig) != 0;
             }
         }
 #pragma warning restore 1591

@@ -556,8 +556,7 @@ namespace Chilkat {
 		public bool UploadBinaryEncoded(string remotePath, string encodedData, string encoding)
 		{
 			// The native int result is converted to bool, where nonzero means success.
-			bool retval = CkScpU_UploadBinaryEncodedW(m_pObj,remotePath,encodedData,encoding) != 0;
-			return retval;
+			return CkScpU_UploadBinaryEncodedW(m_pObj,remotePath,encodedData,encoding) != 0;
 		}
 
 		/// <summary>
@@ -567,8 +566,7 @@ namespace Chilkat {
 		{
 			IntPtr retObj = CkScpU_UploadBinaryEncodedAsyncW(m_pObj,remotePath,encodedData,encoding);
 			if (retObj == IntPtr.Zero) { return null; }
-			Chilkat.Task obj = new Chilkat.Task(retObj);
-			return obj;
+			return new Chilkat.Task(retObj);
 		}
 
 		/// <summary>
@@ -596,8 +594,7 @@ namespace Chilkat {
 		/// </summary>
 		public bool UploadString(string remotePath, string textData, string charset)
 		{
-			bool retval = CkScpU_UploadStringW(m_pObj,remotePath,textData,charset) != 0;
-			return retval;
+			return CkScpU_UploadStringW(m_pObj,remotePath,textData,charset) != 0;
 		}
 
 		/// <summary>
@@ -607,8 +604,7 @@ namespace Chilkat {
 		{
 			IntPtr retObj = CkScpU_UploadStringAsyncW(m_pObj,remotePath,textData,charset);
 			if (retObj == IntPtr.Zero) { return null; }
-			Chilkat.Task obj = new Chilkat.Task(retObj);
-			return obj;
+			return new Chilkat.Task(retObj);
 		}
 
 		/// <summary>

@@ -186,8 +186,7 @@ namespace Chilkat
             // The protected content is copied into an ordinary managed string here, and that copy
             // lives outside the protected memory block until the garbage collector reclaims it.
             IntPtr ptr0 = Chilkat.SecureString.CkSecureStringU_accessW(m_pObj);
-            string str0 = ckFromUni(ptr0);
-            return str0;
+            return ckFromUni(ptr0);
         }
 
         /// <summary>
@@ -229,8 +228,7 @@ namespace Chilkat
             // The encoding argument selects how the hash bytes are rendered as text; the same
             // encoding must be passed to VerifyHash for a comparison against this output.
             IntPtr ptr0 = Chilkat.SecureString.CkSecureStringU_hashValW(m_pObj,encoding);
-            string str0 = ckFromUni(ptr0);
-            return str0;
+            return ckFromUni(ptr0);
         }
 
         /// <summary>

@@ -1220,8 +1220,7 @@ public class Socket : CkObject {
 	    IntPtr retVal = CkSocketU_AcceptNextConnectionW(m_pObj, maxWaitMs);
 	    
 	    if (retVal == IntPtr.Zero) { return null; }
-	    Chilkat.Socket obj = new Chilkat.Socket(retVal);
-	    return obj;
+	    return new Chilkat.Socket(retVal);
 	}
 
 	public Task AcceptNextConnectionAsync(int maxWaitMs)
@@ -1275,8 +1274,7 @@ public class Socket : CkObject {
 	public string BuildHttpGetRequest(string url)
 	{
 	    IntPtr tmpRetVal = CkSocketU_buildHttpGetRequestW(m_pObj, url);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	/// <summary>
@@ -1310,8 +1308,7 @@ public class Socket : CkObject {
 	    IntPtr retVal = CkSocketU_CloneSocketW(m_pObj);
 	    
 	    if (retVal == IntPtr.Zero) { return null; }
-	    Chilkat.Socket obj = new Chilkat.Socket(retVal);
-	    return obj;
+	    return new Chilkat.Socket(retVal);
 	}
 
 	public bool Close(int maxWaitMs)
@@ -1379,8 +1376,7 @@ public class Socket : CkObject {
 	public string DnsLookup(string hostname, int maxWaitMs)
 	{
 	    IntPtr tmpRetVal = CkSocketU_dnsLookupW(m_pObj, hostname, maxWaitMs);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task DnsLookupAsync(string hostname, int maxWaitMs)
@@ -1426,8 +1422,7 @@ public class Socket : CkObject {
 	    IntPtr retVal = CkSocketU_GetMyCertW(m_pObj);
 	    
 	    if (retVal == IntPtr.Zero) { return null; }
-	    Chilkat.Cert obj = new Chilkat.Cert(retVal);
-	    return obj;
+	    return new Chilkat.Cert(retVal);
 	}
 
 	public bool GetMyServerCert(Chilkat.Cert cert)
@@ -1452,8 +1447,7 @@ public class Socket : CkObject {
 	    IntPtr retVal = CkSocketU_GetReceivedClientCertW(m_pObj, index);
 	    
 	    if (retVal == IntPtr.Zero) { return null; }
-	    Chilkat.Cert obj = new Chilkat.Cert(retVal);
-	    return obj;
+	    return new Chilkat.Cert(retVal);
 	}
 
 	public bool GetServerCert(Chilkat.Cert cert)
@@ -1466,8 +1460,7 @@ public class Socket : CkObject {
 	public string GetSslAcceptableClientCaDn(int index)
 	{
 	    IntPtr tmpRetVal = CkSocketU_getSslAcceptableClientCaDnW(m_pObj, index);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Chilkat.Cert GetSslServerCert()
@@ -1475,8 +1468,7 @@ public class Socket : CkObject {
 	    IntPtr retVal = CkSocketU_GetSslServerCertW(m_pObj);
 	    
 	    if (retVal == IntPtr.Zero) { return null; }
-	    Chilkat.Cert obj = new Chilkat.Cert(retVal);
-	    return obj;
+	    return new Chilkat.Cert(retVal);
 	}
 
 	public bool InitSslServer(Chilkat.Cert cert)
@@ -1495,8 +1487,7 @@ public class Socket : CkObject {
 	    IntPtr retVal = CkSocketU_LastJsonDataW(m_pObj);
 	    
 	    if (retVal == IntPtr.Zero) { return null; }
-	    Chilkat.JsonObject obj = new Chilkat.JsonObject(retVal);
-	    return obj;
+	    return new Chilkat.JsonObject(retVal);
 	}
 
 	public bool LoadTaskCaller(Chilkat.Task task)
@@ -1597,8 +1588,7 @@ public class Socket : CkObject {
 	public string ReceiveBytesENC(string encodingAlg)
 	{
 	    IntPtr tmpRetVal = CkSocketU_receiveBytesENCW(m_pObj, encodingAlg);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task ReceiveBytesENCAsync(string encodingAlg)
@@ -1687,8 +1677,7 @@ public class Socket : CkObject {
 	public string ReceiveNBytesENC(System.UInt32 numBytes, string encodingAlg)
 	{
 	    IntPtr tmpRetVal = CkSocketU_receiveNBytesENCW(m_pObj, numBytes, encodingAlg);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task ReceiveNBytesENCAsync(System.UInt32 numBytes, string encodingAlg)
@@ -1715,8 +1704,7 @@ public class Socket : CkObject {
 	public string ReceiveString()
 	{
 	    IntPtr tmpRetVal = CkSocketU_receiveStringW(m_pObj);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task ReceiveStringAsync()
@@ -1729,8 +1717,7 @@ public class Socket : CkObject {
 	public string ReceiveStringMaxN(int maxByteCount)
 	{
 	    IntPtr tmpRetVal = CkSocketU_receiveStringMaxNW(m_pObj, maxByteCount);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task ReceiveStringMaxNAsync(int maxByteCount)
@@ -1743,8 +1730,7 @@ public class Socket : CkObject {
 	public string ReceiveStringUntilByte(int lookForByte)
 	{
 	    IntPtr tmpRetVal = CkSocketU_receiveStringUntilByteW(m_pObj, lookForByte);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task ReceiveStringUntilByteAsync(int lookForByte)
@@ -1757,8 +1743,7 @@ public class Socket : CkObject {
 	public string ReceiveToCRLF()
 	{
 	    IntPtr tmpRetVal = CkSocketU_receiveToCRLFW(m_pObj);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task ReceiveToCRLFAsync()
@@ -1805,8 +1790,7 @@ public class Socket : CkObject {
 	public string ReceiveUntilMatch(string matchStr)
 	{
 	    IntPtr tmpRetVal = CkSocketU_receiveUntilMatchW(m_pObj, matchStr);
-	    string retVal = ckFromUni(tmpRetVal);
-	    return retVal;
+	    return ckFromUni(tmpRetVal);
 	}
 
 	public Task ReceiveUntilMatchAsync(string matchStr)
@@ -2092,8 +2076,7 @@ public class Socket : CkObject {
 	    IntPtr retVal = CkSocketU_SshOpenChannelW(m_pObj, hostname, port, ssl ? 1 : 0, maxWaitMs);
 	    
 	    if (retVal == IntPtr.Zero) { return null; }
-	    Chilkat.Socket obj = new Chilkat.Socket(retVal);
-	    return obj;
+	    return new Chilkat.Socket(retVal);
 	}
 
 	public Task SshOpenChannelAsync(string hostname, int port, bool ssl, int maxWaitMs)

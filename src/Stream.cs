@@ -441,13 +441,11 @@ namespace Chilkat
 	    /// </summary>
 	    public bool LoadTaskCaller(Chilkat.Task task)
 	    {
-	        bool retVal = CkStreamU_LoadTaskCallerW(m_pObj, ( task == null) ? (System.IntPtr) 0 : task.getImpl()) != 0;
-	        return retVal;
+	        return CkStreamU_LoadTaskCallerW(m_pObj, ( task == null) ? (System.IntPtr) 0 : task.getImpl()) != 0;
 	    }
 	    public bool ReadBd(Chilkat.BinData binData)
 	    {
-	        bool retVal = CkStreamU_ReadBdW(m_pObj, ( binData == null) ? (System.IntPtr) 0 : binData.getImpl()) != 0;
-	        return retVal;
+	        return CkStreamU_ReadBdW(m_pObj, ( binData == null) ? (System.IntPtr) 0 : binData.getImpl()) != 0;
 	    }
 	    /// <summary>
 	    /// Returns null when the native side gives back a zero handle, meaning no task was created.
@@ -552,8 +550,7 @@ namespace Chilkat
 	    }
 	    public bool ReadSb(Chilkat.StringBuilder sb)
 	    {
-	        bool retVal = CkStreamU_ReadSbW(m_pObj, ( sb == null) ? (System.IntPtr) 0 : sb.getImpl()) != 0;
-	        return retVal;
+	        return CkStreamU_ReadSbW(m_pObj, ( sb == null) ? (System.IntPtr) 0 : sb.getImpl()) != 0;
 	    }
 	    public Chilkat.Task ReadSbAsync(Chilkat.StringBuilder sb)
 	    {
@@ -640,13 +637,11 @@ namespace Chilkat
 	    /// </summary>
 	    public bool SetSourceString(string srcStr, string charset)
 	    {
-	        bool retVal = CkStreamU_SetSourceStringW(m_pObj,srcStr,charset) != 0;
-	        return retVal;
+	        return CkStreamU_SetSourceStringW(m_pObj,srcStr,charset) != 0;
 	    }
 	    public bool WriteBd(Chilkat.BinData binData)
 	    {
-	        bool retVal = CkStreamU_WriteBdW(m_pObj, ( binData == null) ? (System.IntPtr) 0 : binData.getImpl()) != 0;
-	        return retVal;
+	        return CkStreamU_WriteBdW(m_pObj, ( binData == null) ? (System.IntPtr) 0 : binData.getImpl()) != 0;
 	    }
 	    public Chilkat.Task WriteBdAsync(Chilkat.BinData binData)
 	    {
@@ -664,8 +659,7 @@ namespace Chilkat
 	    /// </summary>
 	    public bool WriteByte(int byteVal)
 	    {
-	        bool retVal = CkStreamU_WriteByteW(m_pObj,byteVal) != 0;
-	        return retVal;
+	        return CkStreamU_WriteByteW(m_pObj,byteVal) != 0;
 	    }
 	    public Chilkat.Task WriteByteAsync(int byteVal)
 	    {
@@ -683,8 +677,7 @@ namespace Chilkat
 	    /// </summary>
 	    public bool WriteBytesENC(string byteData, string encoding)
 	    {
-	        bool retVal = CkStreamU_WriteBytesENCW(m_pObj,byteData,encoding) != 0;
-	        return retVal;
+	        return CkStreamU_WriteBytesENCW(m_pObj,byteData,encoding) != 0;
 	    }
 	    public Chilkat.Task WriteBytesENCAsync(string byteData, string encoding)
 	    {
@@ -701,13 +694,11 @@ namespace Chilkat
 	    /// </summary>
 	    public bool WriteClose()
 	    {
-	        bool retVal = CkStreamU_WriteCloseW(m_pObj) != 0;
-	        return retVal;
+	        return CkStreamU_WriteCloseW(m_pObj) != 0;
 	    }
 	    public bool WriteSb(Chilkat.StringBuilder sb)
 	    {
-	        bool retVal = CkStreamU_WriteSbW(m_pObj, ( sb == null) ? (System.IntPtr) 0 : sb.getImpl()) != 0;
-	        return retVal;
+	        return CkStreamU_WriteSbW(m_pObj, ( sb == null) ? (System.IntPtr) 0 : sb.getImpl()) != 0;
 	    }
 	    public Chilkat.Task WriteSbAsync(Chilkat.StringBuilder sb)
 	    {
@@ -725,8 +716,7 @@ namespace Chilkat
 	    /// </summary>
 	    public bool WriteString(string str)
 	    {
-	        bool retVal = CkStreamU_WriteStringW(m_pObj,str) != 0;
-	        return retVal;
+	        return CkStreamU_WriteStringW(m_pObj,str) != 0;
 	    }
 	    public Chilkat.Task WriteStringAsync(string str)
 	    {

@@ -425,8 +425,7 @@ namespace Chilkat {
 			IntPtr ptr0 = CkWebSocketU_getFrameDataW(m_pObj);
 			
 
-			string str = ckFromUni(ptr0);
-			return str;
+			return ckFromUni(ptr0);
 		}
 	
 		/// <summary>

@@ -1240,8 +1240,7 @@ namespace Chilkat
 		    return null;
 		// The new ZipEntry takes over the returned handle, so its lifetime follows that managed
 		// object.
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1257,8 +1256,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_AppendDataEncodedW(m_pObj, filename, encoding, data);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1291,8 +1289,7 @@ namespace Chilkat
 		    return null;
 		// The Task wraps and owns the native task handle. Per the summary, the work itself
 		// corresponds to AppendFiles.
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1334,8 +1331,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_AppendFilesExAsyncW(m_pObj, filePattern, (recurse ? 1 : 0), (saveExtraPath ? 1 : 0), (archiveOnly ? 1 : 0), (includeHidden ? 1 : 0), (includeSystem ? 1 : 0));
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1349,8 +1345,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_AppendNewW(m_pObj, fileName);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1364,8 +1359,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_AppendNewDirW(m_pObj, dirName);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1393,8 +1387,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_AppendOneFileOrDirAsyncW(m_pObj, fileOrDirPath, (saveExtraPath ? 1 : 0));
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1423,8 +1416,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_AppendStringW(m_pObj, internalZipFilepath, textData);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1440,8 +1432,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_AppendString2W(m_pObj, internalZipFilepath, textData, charset);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1580,8 +1571,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_ExtractExeAsyncW(m_pObj, exePath, dirPath);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1594,8 +1584,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_FirstEntryW(m_pObj);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1610,8 +1599,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_FirstMatchingEntryW(m_pObj, pattern);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1639,8 +1627,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_GetEntryByIDW(m_pObj, entryID);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1656,8 +1643,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_GetEntryByIndexW(m_pObj, index);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1672,8 +1658,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_GetEntryByNameW(m_pObj, entryName);
 		if (retP == IntPtr.Zero)
 		    return null;
-		ZipEntry retObj = new ZipEntry(retP);
-		return retObj;
+		return new ZipEntry(retP);
 	}
 		
 
@@ -1687,8 +1672,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_GetExclusionsW(m_pObj);
 		if (retP == IntPtr.Zero)
 		    return null;
-		StringArray retObj = new StringArray(retP);
-		return retObj;
+		return new StringArray(retP);
 	}
 		
 
@@ -1812,8 +1796,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_OpenZipAsyncW(m_pObj, zipPath);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1840,8 +1823,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_QuickAppendAsyncW(m_pObj, zipPath);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1928,8 +1910,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_UnzipAsyncW(m_pObj, dirPath);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1956,8 +1937,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_UnzipIntoAsyncW(m_pObj, dirPath);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -1990,8 +1970,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_UnzipMatchingAsyncW(m_pObj, dirPath, pattern, (verbose ? 1 : 0));
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2024,8 +2003,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_UnzipMatchingIntoAsyncW(m_pObj, dirPath, pattern, (verbose ? 1 : 0));
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2052,8 +2030,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_UnzipNewerAsyncW(m_pObj, dirPath);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2098,8 +2075,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_WriteBdAsyncW(m_pObj, binDataN);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2126,8 +2102,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_WriteExeAsyncW(m_pObj, exeFilename);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2161,8 +2136,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_WriteExeToMemoryAsyncW(m_pObj);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2196,8 +2170,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_WriteToMemoryAsyncW(m_pObj);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2224,8 +2197,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_WriteZipAsyncW(m_pObj);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 
@@ -2250,8 +2222,7 @@ namespace Chilkat
 		IntPtr retP = CkZipU_WriteZipAndCloseAsyncW(m_pObj);
 		if (retP == IntPtr.Zero)
 		    return null;
-		Task retObj = new Task(retP);
-		return retObj;
+		return new Task(retP);
 	}
 		
 

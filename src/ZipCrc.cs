@@ -242,8 +242,7 @@ namespace Chilkat {
 			IntPtr bd_con = (bd == null) ? IntPtr.Zero : bd.getImpl();
 			// The result is the raw 32-bit value, so a failure cannot be told apart from a real
 			// checksum by the return alone; check LastMethodSuccess.
-			uint retVal = CkZipCrcU_CrcBdW(m_pObj,bd_con);
-			return retVal;
+			return CkZipCrcU_CrcBdW(m_pObj,bd_con);
 		}
 
 		/// <summary>
@@ -255,8 +254,7 @@ namespace Chilkat {
 			IntPtr sb_con = (sb == null) ? IntPtr.Zero : sb.getImpl();
 			// The charset decides which bytes are checksummed, so the same text gives different
 			// CRCs under different encodings.
-			uint retVal = CkZipCrcU_CrcSbW(m_pObj,sb_con,charset);
-			return retVal;
+			return CkZipCrcU_CrcSbW(m_pObj,sb_con,charset);
 		}
 
 		/// <summary>
@@ -267,8 +265,7 @@ namespace Chilkat {
 		{
 			// Both strings are marshaled as UTF-16 pointers; conversion to charset bytes happens
 			// natively before the CRC is taken.
-			uint retVal = CkZipCrcU_CrcStringW(m_pObj,str,charset);
-			return retVal;
+			return CkZipCrcU_CrcStringW(m_pObj,str,charset);
 		}
 
 		/// <summary>
@@ -278,8 +275,7 @@ namespace Chilkat {
 		public uint EndStream()
 		{
 			// Completes the calculation begun by BeginStream.
-			uint retVal = CkZipCrcU_EndStreamW(m_pObj);
-			return retVal;
+			return CkZipCrcU_EndStreamW(m_pObj);
 		}
 
 		/// <summary>
@@ -288,8 +284,7 @@ namespace Chilkat {
 		public uint FileCrc(string path)
 		{
 			// Returns the raw uint; check LastMethodSuccess to tell a failure from a real result.
-			uint retVal = CkZipCrcU_FileCrcW(m_pObj,path);
-			return retVal;
+			return CkZipCrcU_FileCrcW(m_pObj,path);
 		}
 
 		/// <summary>
