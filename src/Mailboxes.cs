@@ -166,9 +166,7 @@ public IntPtr getImpl()
     /// </summary>
     public string GetFlags(int index)
     {
-	IntPtr ptr = CkMailboxesU_getFlagsW(m_pObj, index);
-	object retval = Chilkat.CkObject.ckFromUni(ptr);
-	return (string)retval;
+	return Chilkat.CkObject.ckFromUni(CkMailboxesU_getFlagsW(m_pObj, index));
     }
 
     /// <summary>
@@ -181,9 +179,7 @@ public IntPtr getImpl()
 
     public string GetName(int index)
     {
-	IntPtr ptr = CkMailboxesU_getNameW(m_pObj, index);
-	object retval = Chilkat.CkObject.ckFromUni(ptr);
-	return (string)retval;
+	return Chilkat.CkObject.ckFromUni(CkMailboxesU_getNameW(m_pObj, index));
     }
 
     /// <summary>
@@ -192,9 +188,7 @@ public IntPtr getImpl()
     /// </summary>
     public string GetNthFlag(int index, int flagIndex)
     {
-	IntPtr ptr = CkMailboxesU_getNthFlagW(m_pObj, index, flagIndex);
-	object retval = Chilkat.CkObject.ckFromUni(ptr);
-	return (string)retval;
+	return Chilkat.CkObject.ckFromUni(CkMailboxesU_getNthFlagW(m_pObj, index, flagIndex));
     }
 
     public int GetNumFlags(int index)
