@@ -322,17 +322,17 @@ namespace Chilkat
 		/// <param name="options">Optional JSON options.</param>
 		/// <returns>true for success, false for failure</returns>
 		public bool AddSignature(string path, Cert cert, JsonObject options) {
-		    System.IntPtr arg01 = IntPtr.Zero;
+		    System.IntPtr certHandle = IntPtr.Zero;
 		    // A null cert is passed as IntPtr.Zero; whether that is accepted is left to the native
 		    // call, which reports failure through the return value.
-		    if (cert != null) { arg01 = cert.getImpl(); }
+		    if (cert != null) { certHandle = cert.getImpl(); }
 
-		    System.IntPtr arg02 = IntPtr.Zero;
+		    System.IntPtr optionsHandle = IntPtr.Zero;
 		    // Options are optional; null becomes IntPtr.Zero.
-		    if (options != null) { arg02 = options.getImpl(); }
+		    if (options != null) { optionsHandle = options.getImpl(); }
 
 		    
-		    int retval = CkCodeSignU_AddSignatureW(m_pObj, path, arg01, arg02);
+		    int retval = CkCodeSignU_AddSignatureW(m_pObj, path, certHandle, optionsHandle);
 		    // The native call receives only raw handles, so the wrappers must stay reachable until
 		    // it returns; otherwise the GC could finalize them and free the native objects
 		    // mid-call.
@@ -345,17 +345,17 @@ namespace Chilkat
 		/// Creates an asynchronous task to call the AddSignature function with the arguments provided. For each method in the synchronous API, there are corresponding _async methods in the Asynchronous API. Asynchronous versions of the method calls vary in that they are non-blocking -- they spawn a background thread to do their work and then immediately return to the caller.
 		/// </summary>
 		public Task AddSignatureAsync(string path, Cert cert, JsonObject options) {
-		    System.IntPtr arg01 = IntPtr.Zero;
-		    if (cert != null) { arg01 = cert.getImpl(); }
+		    System.IntPtr certHandle = IntPtr.Zero;
+		    if (cert != null) { certHandle = cert.getImpl(); }
 
-		    System.IntPtr arg02 = IntPtr.Zero;
-		    if (options != null) { arg02 = options.getImpl(); }
+		    System.IntPtr optionsHandle = IntPtr.Zero;
+		    if (options != null) { optionsHandle = options.getImpl(); }
 
 		    
 		    // The handles are passed to a call that returns immediately, so KeepAlive here covers
 		    // only this call, not the background work; callers must keep cert and options alive
 		    // until the task finishes.
-		    System.IntPtr retval = CkCodeSignU_AddSignatureAsyncW(m_pObj, path, arg01, arg02);
+		    System.IntPtr retval = CkCodeSignU_AddSignatureAsyncW(m_pObj, path, certHandle, optionsHandle);
 		    GC.KeepAlive(cert);
 		    GC.KeepAlive(options);
 		    // A zero handle means the native side could not create the task; null is returned
@@ -372,14 +372,14 @@ namespace Chilkat
 		/// <param name="cert">Receives the signer certificate.</param>
 		/// <returns>true for success, false for failure</returns>
 		public bool GetSignerCert(Cert cert) {
-		    System.IntPtr arg01 = IntPtr.Zero;
+		    System.IntPtr certHandle = IntPtr.Zero;
 		    // The native call fills this existing Cert in place, so the caller must supply the
 		    // instance that receives the result; its value is only meaningful after a successful
 		    // VerifySignature.
-		    if (cert != null) { arg01 = cert.getImpl(); }
+		    if (cert != null) { certHandle = cert.getImpl(); }
 
 		    
-		    int retval = CkCodeSignU_GetSignerCertW(m_pObj, arg01);
+		    int retval = CkCodeSignU_GetSignerCertW(m_pObj, certHandle);
 		    // Keeps the receiving Cert alive while native code writes into it.
 		    GC.KeepAlive(cert);
 		    return (retval != 0);
@@ -405,13 +405,13 @@ namespace Chilkat
 		/// <param name="sigInfo">Optionally receives signature information.</param>
 		/// <returns>true for success, false for failure</returns>
 		public bool VerifySignature(string path, JsonObject sigInfo) {
-		    System.IntPtr arg01 = IntPtr.Zero;
+		    System.IntPtr sigInfoHandle = IntPtr.Zero;
 		    // sigInfo is optional; when null, verification runs without reporting signature
 		    // details.
-		    if (sigInfo != null) { arg01 = sigInfo.getImpl(); }
+		    if (sigInfo != null) { sigInfoHandle = sigInfo.getImpl(); }
 
 		    
-		    int retval = CkCodeSignU_VerifySignatureW(m_pObj, path, arg01);
+		    int retval = CkCodeSignU_VerifySignatureW(m_pObj, path, sigInfoHandle);
 		    // Keeps the JsonObject alive while native code fills it.
 		    GC.KeepAlive(sigInfo);
 		    return (retval != 0);
