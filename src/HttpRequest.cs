@@ -38,248 +38,248 @@ namespace Chilkat {
         static extern void CkHttpRequestU_DisposeW(System.IntPtr pObj);
 
 		    // string boundary();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_boundaryW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_boundaryW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_boundaryW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_boundaryW(System.IntPtr pObj);
-		    // void setBoundary(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putBoundaryW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setBoundary(const char * newVal)
+		// dllexport void CkHttpRequestU_putBoundaryW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putBoundaryW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putBoundaryW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // string charset();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_charsetW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_charsetW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_charsetW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_charsetW(System.IntPtr pObj);
-		    // void setCharset(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putCharsetW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setCharset(const char * newVal)
+		// dllexport void CkHttpRequestU_putCharsetW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putCharsetW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putCharsetW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // string contentType();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_contentTypeW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_contentTypeW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_contentTypeW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_contentTypeW(System.IntPtr pObj);
-		    // void setContentType(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putContentTypeW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setContentType(const char * newVal)
+		// dllexport void CkHttpRequestU_putContentTypeW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putContentTypeW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putContentTypeW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // string debugLogFilePath();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_debugLogFilePathW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_debugLogFilePathW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_debugLogFilePathW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_debugLogFilePathW(System.IntPtr pObj);
-		    // void setDebugLogFilePath(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putDebugLogFilePathW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setDebugLogFilePath(const char * newVal)
+		// dllexport void CkHttpRequestU_putDebugLogFilePathW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putDebugLogFilePathW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putDebugLogFilePathW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // string entireHeader();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_entireHeaderW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_entireHeaderW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_entireHeaderW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_entireHeaderW(System.IntPtr pObj);
-		    // void setEntireHeader(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putEntireHeaderW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setEntireHeader(const char * newVal)
+		// dllexport void CkHttpRequestU_putEntireHeaderW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putEntireHeaderW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putEntireHeaderW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // string httpVerb();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_httpVerbW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_httpVerbW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_httpVerbW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_httpVerbW(System.IntPtr pObj);
-		    // void setHttpVerb(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putHttpVerbW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setHttpVerb(const char * newVal)
+		// dllexport void CkHttpRequestU_putHttpVerbW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putHttpVerbW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putHttpVerbW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // string httpVersion();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_httpVersionW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_httpVersionW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_httpVersionW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_httpVersionW(System.IntPtr pObj);
-		    // void setHttpVersion(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putHttpVersionW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setHttpVersion(const char * newVal)
+		// dllexport void CkHttpRequestU_putHttpVersionW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putHttpVersionW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putHttpVersionW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // string lastErrorHtml();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_lastErrorHtmlW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_lastErrorHtmlW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_lastErrorHtmlW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_lastErrorHtmlW(System.IntPtr pObj);
 
 		    // string lastErrorText();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_lastErrorTextW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_lastErrorTextW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_lastErrorTextW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_lastErrorTextW(System.IntPtr pObj);
 
 		    // string lastErrorXml();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_lastErrorXmlW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_lastErrorXmlW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_lastErrorXmlW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_lastErrorXmlW(System.IntPtr pObj);
 
 		    // bool getLastMethodSuccess();
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_getLastMethodSuccessW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport bool CkHttpRequestU_getLastMethodSuccessW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getLastMethodSuccessW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_getLastMethodSuccessW(System.IntPtr pObj);
 		    // void putLastMethodSuccess(bool newVal)
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putLastMethodSuccessW)(@(HCkHttpRequestU) @(pObj), @(bool) @(newVal))
+		// dllexport void CkHttpRequestU_putLastMethodSuccessW(HCkHttpRequestU pObj, bool newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putLastMethodSuccessW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putLastMethodSuccessW(System.IntPtr pObj, int newVal);
 
 		    // int getNumHeaderFields();
-		// qt_ckbase:: @(dllexport) int @(CkHttpRequestU_getNumHeaderFieldsW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport int CkHttpRequestU_getNumHeaderFieldsW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getNumHeaderFieldsW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_getNumHeaderFieldsW(System.IntPtr pObj);
 
 		    // int getNumParams();
-		// qt_ckbase:: @(dllexport) int @(CkHttpRequestU_getNumParamsW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport int CkHttpRequestU_getNumParamsW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getNumParamsW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_getNumParamsW(System.IntPtr pObj);
 
 		    // string path();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_pathW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_pathW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_pathW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_pathW(System.IntPtr pObj);
-		    // void setPath(const @(char) @(*) @(newVal))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putPathW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(newVal))
+		    // void setPath(const char * newVal)
+		// dllexport void CkHttpRequestU_putPathW(HCkHttpRequestU pObj, const char * newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putPathW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putPathW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string newVal);
 
 		    // bool getSendCharset();
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_getSendCharsetW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport bool CkHttpRequestU_getSendCharsetW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getSendCharsetW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_getSendCharsetW(System.IntPtr pObj);
 		    // void putSendCharset(bool newVal)
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putSendCharsetW)(@(HCkHttpRequestU) @(pObj), @(bool) @(newVal))
+		// dllexport void CkHttpRequestU_putSendCharsetW(HCkHttpRequestU pObj, bool newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putSendCharsetW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putSendCharsetW(System.IntPtr pObj, int newVal);
 
 		    // bool getVerboseLogging();
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_getVerboseLoggingW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport bool CkHttpRequestU_getVerboseLoggingW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getVerboseLoggingW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_getVerboseLoggingW(System.IntPtr pObj);
 		    // void putVerboseLogging(bool newVal)
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_putVerboseLoggingW)(@(HCkHttpRequestU) @(pObj), @(bool) @(newVal))
+		// dllexport void CkHttpRequestU_putVerboseLoggingW(HCkHttpRequestU pObj, bool newVal)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_putVerboseLoggingW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_putVerboseLoggingW(System.IntPtr pObj, int newVal);
 
 		    // string version();
-		// qt_ckbase:: @(dllexport) const @(char) @(*) @(CkHttpRequestU_versionW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport const char * CkHttpRequestU_versionW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_versionW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_versionW(System.IntPtr pObj);
 
-		    // bool AddBdForUpload(const @(char) @(*) @(name), const @(char) @(*) @(remoteFilename), HCkBinData byteData, const @(char) @(*) @(contentType))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddBdForUploadW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(remoteFilename), @(HCkBinData) @(byteData), const @(char) @(*) @(contentType))
+		    // bool AddBdForUpload(const char * name, const char * remoteFilename, HCkBinData byteData, const char * contentType)
+		// dllexport bool CkHttpRequestU_AddBdForUploadW(HCkHttpRequestU pObj, const char * name, const char * remoteFilename, HCkBinData byteData, const char * contentType)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddBdForUploadW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddBdForUploadW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string remoteFilename, System.IntPtr byteData,[MarshalAs(UnmanagedType.LPWStr)] string contentType);
-		    // bool AddBytesForUpload(const @(char) @(*) @(name), const @(char) @(*) @(remoteFileName), HCkByteData byteData)
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddBytesForUploadW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(remoteFileName), @(HCkByteData) @(byteData))
+		    // bool AddBytesForUpload(const char * name, const char * remoteFileName, HCkByteData byteData)
+		// dllexport bool CkHttpRequestU_AddBytesForUploadW(HCkHttpRequestU pObj, const char * name, const char * remoteFileName, HCkByteData byteData)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddBytesForUploadW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddBytesForUploadW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string remoteFileName, System.IntPtr byteData);
-		    // bool AddBytesForUpload2(const @(char) @(*) @(name), const @(char) @(*) @(remoteFileName), HCkByteData byteData, const @(char) @(*) @(contentType))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddBytesForUpload2W)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(remoteFileName), @(HCkByteData) @(byteData), const @(char) @(*) @(contentType))
+		    // bool AddBytesForUpload2(const char * name, const char * remoteFileName, HCkByteData byteData, const char * contentType)
+		// dllexport bool CkHttpRequestU_AddBytesForUpload2W(HCkHttpRequestU pObj, const char * name, const char * remoteFileName, HCkByteData byteData, const char * contentType)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddBytesForUpload2W", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddBytesForUpload2W(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string remoteFileName, System.IntPtr byteData,[MarshalAs(UnmanagedType.LPWStr)] string contentType);
-		    // bool AddFileForUpload(const @(char) @(*) @(name), const @(char) @(*) @(filePath))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddFileForUploadW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(filePath))
+		    // bool AddFileForUpload(const char * name, const char * filePath)
+		// dllexport bool CkHttpRequestU_AddFileForUploadW(HCkHttpRequestU pObj, const char * name, const char * filePath)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddFileForUploadW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddFileForUploadW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string filePath);
-		    // bool AddFileForUpload2(const @(char) @(*) @(name), const @(char) @(*) @(filePath), const @(char) @(*) @(contentType))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddFileForUpload2W)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(filePath), const @(char) @(*) @(contentType))
+		    // bool AddFileForUpload2(const char * name, const char * filePath, const char * contentType)
+		// dllexport bool CkHttpRequestU_AddFileForUpload2W(HCkHttpRequestU pObj, const char * name, const char * filePath, const char * contentType)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddFileForUpload2W", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddFileForUpload2W(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string filePath,[MarshalAs(UnmanagedType.LPWStr)] string contentType);
-		    // void AddHeader(const @(char) @(*) @(name), const @(char) @(*) @(value))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_AddHeaderW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(value))
+		    // void AddHeader(const char * name, const char * value)
+		// dllexport void CkHttpRequestU_AddHeaderW(HCkHttpRequestU pObj, const char * name, const char * value)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddHeaderW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_AddHeaderW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string value);
-		    // bool AddMwsSignature(const @(char) @(*) @(domain), const @(char) @(*) @(mwsSecretKey))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddMwsSignatureW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(domain), const @(char) @(*) @(mwsSecretKey))
+		    // bool AddMwsSignature(const char * domain, const char * mwsSecretKey)
+		// dllexport bool CkHttpRequestU_AddMwsSignatureW(HCkHttpRequestU pObj, const char * domain, const char * mwsSecretKey)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddMwsSignatureW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddMwsSignatureW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string domain,[MarshalAs(UnmanagedType.LPWStr)] string mwsSecretKey);
-		    // void AddParam(const @(char) @(*) @(name), const @(char) @(*) @(value))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_AddParamW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(value))
+		    // void AddParam(const char * name, const char * value)
+		// dllexport void CkHttpRequestU_AddParamW(HCkHttpRequestU pObj, const char * name, const char * value)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddParamW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_AddParamW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string value);
-		    // bool AddStringForUpload(const @(char) @(*) @(name), const @(char) @(*) @(filename), const @(char) @(*) @(strData), const @(char) @(*) @(charset))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddStringForUploadW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(filename), const @(char) @(*) @(strData), const @(char) @(*) @(charset))
+		    // bool AddStringForUpload(const char * name, const char * filename, const char * strData, const char * charset)
+		// dllexport bool CkHttpRequestU_AddStringForUploadW(HCkHttpRequestU pObj, const char * name, const char * filename, const char * strData, const char * charset)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddStringForUploadW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddStringForUploadW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string filename,[MarshalAs(UnmanagedType.LPWStr)] string strData,[MarshalAs(UnmanagedType.LPWStr)] string charset);
-		    // bool AddStringForUpload2(const @(char) @(*) @(name), const @(char) @(*) @(filename), const @(char) @(*) @(strData), const @(char) @(*) @(charset), const @(char) @(*) @(contentType))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddStringForUpload2W)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name), const @(char) @(*) @(filename), const @(char) @(*) @(strData), const @(char) @(*) @(charset), const @(char) @(*) @(contentType))
+		    // bool AddStringForUpload2(const char * name, const char * filename, const char * strData, const char * charset, const char * contentType)
+		// dllexport bool CkHttpRequestU_AddStringForUpload2W(HCkHttpRequestU pObj, const char * name, const char * filename, const char * strData, const char * charset, const char * contentType)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddStringForUpload2W", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddStringForUpload2W(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string filename,[MarshalAs(UnmanagedType.LPWStr)] string strData,[MarshalAs(UnmanagedType.LPWStr)] string charset,[MarshalAs(UnmanagedType.LPWStr)] string contentType);
-		    // bool AddSubHeader(int index, const @(char) @(*) @(name), const @(char) @(*) @(value))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_AddSubHeaderW)(@(HCkHttpRequestU) @(pObj), int index, const @(char) @(*) @(name), const @(char) @(*) @(value))
+		    // bool AddSubHeader(int index, const char * name, const char * value)
+		// dllexport bool CkHttpRequestU_AddSubHeaderW(HCkHttpRequestU pObj, int index, const char * name, const char * value)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_AddSubHeaderW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_AddSubHeaderW(System.IntPtr pObj, int index,[MarshalAs(UnmanagedType.LPWStr)] string name,[MarshalAs(UnmanagedType.LPWStr)] string value);
-		    // bool GenerateRequestFile(const @(char) @(*) @(path))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_GenerateRequestFileW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(path))
+		    // bool GenerateRequestFile(const char * path)
+		// dllexport bool CkHttpRequestU_GenerateRequestFileW(HCkHttpRequestU pObj, const char * path)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_GenerateRequestFileW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_GenerateRequestFileW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string path);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_generateRequestTextW)(@(HCkHttpRequestU) @(pObj))
+		    // const char * chilkatPath CkHttpRequestU_generateRequestTextW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_generateRequestTextW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_generateRequestTextW(System.IntPtr pObj);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_getHeaderFieldW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name))
+		    // const char * chilkatPath CkHttpRequestU_getHeaderFieldW(HCkHttpRequestU pObj, const char * name)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getHeaderFieldW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_getHeaderFieldW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_getHeaderNameW)(@(HCkHttpRequestU) @(pObj), int index)
+		    // const char * chilkatPath CkHttpRequestU_getHeaderNameW(HCkHttpRequestU pObj, int index)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getHeaderNameW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_getHeaderNameW(System.IntPtr pObj, int index);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_getHeaderValueW)(@(HCkHttpRequestU) @(pObj), int index)
+		    // const char * chilkatPath CkHttpRequestU_getHeaderValueW(HCkHttpRequestU pObj, int index)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getHeaderValueW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_getHeaderValueW(System.IntPtr pObj, int index);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_getParamW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name))
+		    // const char * chilkatPath CkHttpRequestU_getParamW(HCkHttpRequestU pObj, const char * name)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getParamW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_getParamW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_getParamNameW)(@(HCkHttpRequestU) @(pObj), int index)
+		    // const char * chilkatPath CkHttpRequestU_getParamNameW(HCkHttpRequestU pObj, int index)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getParamNameW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_getParamNameW(System.IntPtr pObj, int index);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_getParamValueW)(@(HCkHttpRequestU) @(pObj), int index)
+		    // const char * chilkatPath CkHttpRequestU_getParamValueW(HCkHttpRequestU pObj, int index)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getParamValueW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_getParamValueW(System.IntPtr pObj, int index);
-		    // @(const) @(char) @(*) @(chilkatPath) @(CkHttpRequestU_getUrlEncodedParamsW)(@(HCkHttpRequestU) @(pObj))
+		    // const char * chilkatPath CkHttpRequestU_getUrlEncodedParamsW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_getUrlEncodedParamsW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern System.IntPtr CkHttpRequestU_getUrlEncodedParamsW(System.IntPtr pObj);
 		    // bool LoadBodyFromBd(HCkBinData requestBody)
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_LoadBodyFromBdW)(@(HCkHttpRequestU) @(pObj), @(HCkBinData) @(requestBody))
+		// dllexport bool CkHttpRequestU_LoadBodyFromBdW(HCkHttpRequestU pObj, HCkBinData requestBody)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_LoadBodyFromBdW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_LoadBodyFromBdW(System.IntPtr pObj, System.IntPtr requestBody);
 		    // bool LoadBodyFromBytes(HCkByteData byteData)
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_LoadBodyFromBytesW)(@(HCkHttpRequestU) @(pObj), @(HCkByteData) @(byteData))
+		// dllexport bool CkHttpRequestU_LoadBodyFromBytesW(HCkHttpRequestU pObj, HCkByteData byteData)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_LoadBodyFromBytesW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_LoadBodyFromBytesW(System.IntPtr pObj, System.IntPtr byteData);
-		    // bool LoadBodyFromFile(const @(char) @(*) @(filePath))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_LoadBodyFromFileW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(filePath))
+		    // bool LoadBodyFromFile(const char * filePath)
+		// dllexport bool CkHttpRequestU_LoadBodyFromFileW(HCkHttpRequestU pObj, const char * filePath)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_LoadBodyFromFileW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_LoadBodyFromFileW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string filePath);
-		    // bool LoadBodyFromSb(HCkStringBuilder requestBody, const @(char) @(*) @(charset))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_LoadBodyFromSbW)(@(HCkHttpRequestU) @(pObj), @(HCkStringBuilder) @(requestBody), const @(char) @(*) @(charset))
+		    // bool LoadBodyFromSb(HCkStringBuilder requestBody, const char * charset)
+		// dllexport bool CkHttpRequestU_LoadBodyFromSbW(HCkHttpRequestU pObj, HCkStringBuilder requestBody, const char * charset)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_LoadBodyFromSbW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_LoadBodyFromSbW(System.IntPtr pObj, System.IntPtr requestBody,[MarshalAs(UnmanagedType.LPWStr)] string charset);
-		    // bool LoadBodyFromString(const @(char) @(*) @(bodyStr), const @(char) @(*) @(charset))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_LoadBodyFromStringW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(bodyStr), const @(char) @(*) @(charset))
+		    // bool LoadBodyFromString(const char * bodyStr, const char * charset)
+		// dllexport bool CkHttpRequestU_LoadBodyFromStringW(HCkHttpRequestU pObj, const char * bodyStr, const char * charset)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_LoadBodyFromStringW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_LoadBodyFromStringW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string bodyStr,[MarshalAs(UnmanagedType.LPWStr)] string charset);
 		    // void RemoveAllParams()
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_RemoveAllParamsW)(@(HCkHttpRequestU) @(pObj))
+		// dllexport void CkHttpRequestU_RemoveAllParamsW(HCkHttpRequestU pObj)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_RemoveAllParamsW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_RemoveAllParamsW(System.IntPtr pObj);
-		    // bool RemoveHeader(const @(char) @(*) @(name))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_RemoveHeaderW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name))
+		    // bool RemoveHeader(const char * name)
+		// dllexport bool CkHttpRequestU_RemoveHeaderW(HCkHttpRequestU pObj, const char * name)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_RemoveHeaderW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_RemoveHeaderW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name);
-		    // void RemoveParam(const @(char) @(*) @(name))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_RemoveParamW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(name))
+		    // void RemoveParam(const char * name)
+		// dllexport void CkHttpRequestU_RemoveParamW(HCkHttpRequestU pObj, const char * name)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_RemoveParamW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_RemoveParamW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string name);
-		    // void SetFromUrl(const @(char) @(*) @(url))
-		// qt_ckbase:: @(dllexport) void @(CkHttpRequestU_SetFromUrlW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(url))
+		    // void SetFromUrl(const char * url)
+		// dllexport void CkHttpRequestU_SetFromUrlW(HCkHttpRequestU pObj, const char * url)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_SetFromUrlW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern void CkHttpRequestU_SetFromUrlW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string url);
-		    // bool StreamBodyFromFile(const @(char) @(*) @(filePath))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_StreamBodyFromFileW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(filePath))
+		    // bool StreamBodyFromFile(const char * filePath)
+		// dllexport bool CkHttpRequestU_StreamBodyFromFileW(HCkHttpRequestU pObj, const char * filePath)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_StreamBodyFromFileW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_StreamBodyFromFileW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string filePath);
-		    // bool StreamChunkFromFile(const @(char) @(*) @(path), const @(char) @(*) @(offset), const @(char) @(*) @(numBytes))
-		// qt_ckbase:: @(dllexport) @(bool) @(CkHttpRequestU_StreamChunkFromFileW)(@(HCkHttpRequestU) @(pObj), const @(char) @(*) @(path), const @(char) @(*) @(offset), const @(char) @(*) @(numBytes))
+		    // bool StreamChunkFromFile(const char * path, const char * offset, const char * numBytes)
+		// dllexport bool CkHttpRequestU_StreamChunkFromFileW(HCkHttpRequestU pObj, const char * path, const char * offset, const char * numBytes)
 		[System.Runtime.InteropServices.DllImport("chilkatDnNative", EntryPoint="CkHttpRequestU_StreamChunkFromFileW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
         static extern int CkHttpRequestU_StreamChunkFromFileW(System.IntPtr pObj,[MarshalAs(UnmanagedType.LPWStr)] string path,[MarshalAs(UnmanagedType.LPWStr)] string offset,[MarshalAs(UnmanagedType.LPWStr)] string numBytes);
 	
